@@ -1,0 +1,705 @@
+namespace Melvezo.Forms
+{
+    using Melvezo.classes;
+    using System.ComponentModel;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Windows.Forms;
+
+    public partial class Enjeksiyon_haritasi : Form
+    {
+        private int devir = 0;
+        private iletisim veri_iletisim;
+        private int gaz_enj_suresi = 0;
+        private bool timer_ilk_kez_calisiyor = true;
+        private Bitmap harita;
+        private Brush hrt_brsh = new SolidBrush(Color.Blue);
+        private Brush cizgi_brsh = new SolidBrush(Color.Red);
+        private Graphics gr;
+        /// <summary>
+        /// The 16 curve points, each a multiplier in hundredths (100 = 1.00). The drawn range is
+        /// 70..140.
+        /// </summary>
+        private byte[] carpanlar = new byte[0x10];
+        /// <summary>
+        /// Injection-time breakpoints in tenths, ascending, with index 0 always 0.
+        /// </summary>
+        private int[] enjeksiyon_sureleri = new int[0x10];
+        private Timer timer1;
+        /// <summary>
+        /// Index 0..15 of the point being edited and labelled.
+        /// </summary>
+        private int islem_goren_carpan_index = 1;
+        /// <summary>
+        /// Petrol injection time in tenths, shown by the red line.
+        /// </summary>
+        private int benzin_enj_ms = 0;
+        private bool up_down_drag_enable = false;
+        private bool buton_yukari_basilim_mi = false;
+        private bool buton_asagi_basilim_mi = false;
+        private int buton_yukari_sayac = 0;
+        private int buton_asagi_sayac = 0;
+        private bool surukleme_islemi_siarsinda_deger_degisti = false;
+        private bool soft_timer_ozel_enabled = false;
+        private int soft_timer_ozel = 0;
+        private bool bir_up_dwn_degeri_degisti = false;
+        private bool degisiklik_oldu_kaydet = false;
+        private Label label_hrt_enj_12;
+        private Label label_hrt_enj_11;
+        private Label label_hrt_enj_10;
+        private Label label_hrt_enj_9;
+        private Label label89;
+        private Label label87;
+        private PictureBox pictureBox1;
+        private Label label11;
+        private Label label14;
+        private Label label16;
+        private Label label_hrt_enj_8;
+        private Label label_hrt_enj_7;
+        private Label label20;
+        private Label label_hrt_enj_6;
+        private Label label_hrt_enj_5;
+        private Label label18;
+        private Label label_hrt_enj_4;
+        private Label label_hrt_enj_3;
+        private Label label_hrt_enj_1;
+        private Label label_hrt_enj_2;
+        private Label label2;
+        private Label label4;
+        private Label label_hrt_enj_13;
+        private Label label5;
+        private NumericUpDown numericUpDown1;
+        private Label label_hrt_enj_0_ayarli;
+        private Panel panel1;
+        private Panel panel2;
+        private Label label_hrt_enj_14_ayarli;
+        private NumericUpDown numericUpDown2;
+        private Label label1;
+        private Label label6;
+        private PictureBox pictureBox2;
+        private Button button_saga;
+        private Button button_resetle;
+        private Button button_assagi;
+        private Button button_sola;
+        private Button button_yukari;
+        private int gear_picture_imagelist_index = 0;
+        private bool AFR_ibre_enabled_mi = true;
+        private int soft_timer_2 = 0;
+        private int bnz_enj_anim_sira = 0;
+        private bool yakit_degistirilecekmi = false;
+        private bool ayarlar_alinirken_hata_oldu = false;
+        private int parametreleri_almayi_yasakla = 0;
+        private int arac_suan_hangi_yakitta = 0;
+        private uint sayisal_harita_degerleri_ortalamasi = 1000;
+        private bool enj_meme_cap_bilgi_yan_son = true;
+        private int soft_timer_101 = 0;
+        private Panel panel_obd_0;
+        private Label label_obd_txt_17;
+        private Panel panel_obd_4;
+        private Label label_OBD_prm_brm_txt_3;
+        private Label label_obd_prmtr_4;
+        private Label label_obd_txt_4;
+        private Label label_obd_txt_8;
+        private Panel panel_obd_8;
+        private Label label_OBD_prm_brm_txt_6;
+        private Label label_obd_prmtr_8;
+        private Panel panel_obd_17;
+        private Label label_OBD_prm_brm_txt_15;
+        private Label label_obd_prmtr_17;
+        private Label label_obd_txt_16;
+        private Label label_obd_txt_7;
+        private Panel panel_obd_1;
+        private Label label_OBD_prm_brm_txt_1;
+        private Label label_obd_prmtr_1;
+        private Label label_obd_txt_1;
+        private Panel panel_obd_7;
+        private Label label_obd_prmtr_7;
+        private Label label_obd_txt_2;
+        private Label label_obd_txt_6;
+        private Panel panel_obd_10;
+        private Label label_OBD_prm_brm_txt_8;
+        private Label label_obd_prmtr_10;
+        private Panel panel_obd_6;
+        private Label label_OBD_prm_brm_txt_5;
+        private Label label_obd_prmtr_6;
+        private Label label_obd_txt_5;
+        private Panel panel_obd_3;
+        private Label label_obd_prmtr_3;
+        private Label label_obd_txt_3;
+        private Panel panel_obd_5;
+        private Label label_OBD_prm_brm_txt_4;
+        private Label label_obd_prmtr_5;
+        private Panel panel_obd_2;
+        private Label label_OBD_prm_brm_txt_2;
+        private Label label_obd_prmtr_2;
+        private PictureBox picBox_OBD_sorgu_6;
+        private PictureBox picBox_OBD_sorgu_15;
+        private PictureBox picBox_OBD_sorgu_8;
+        private PictureBox picBox_OBD_sorgu_5;
+        private PictureBox picBox_OBD_sorgu_4;
+        private PictureBox picBox_OBD_sorgu_3;
+        private PictureBox picBox_OBD_sorgu_2;
+        private PictureBox picBox_OBD_sorgu_1;
+        private Panel panel7;
+        private PictureBox picbox_ECu_uyu_ana;
+        private Label label_lpg_prm_txt_11;
+        private Panel panel9;
+        private Label label_lpg_prm_txt_10;
+        private PictureBox picbox_kontak_ana;
+        private Panel panel10;
+        private PictureBox pic_box_yakit_sec_bnz;
+        private Button button_ykit_degistr;
+        private Label label_lpg_sev_txt_1;
+        private Label label_lpg_sev_txt_2;
+        private AGaugeApp.AGauge LPG_seviye_gauge;
+        private Panel panel3;
+        private Label label_lpg_prm_txt_4;
+        private Panel panel11;
+        private Label label_lpg_prm_brm_txt_7;
+        private Label label_lpg_prm_Value_7;
+        private Label label_lpg_prm_txt_8;
+        private Panel panel12;
+        private Label label_lpg_prm_brm_txt_6;
+        private Label label_lpg_prm_Value_6;
+        private Label label_lpg_prm_txt_7;
+        private Panel panel13;
+        private Label label_lpg_prm_brm_txt_8;
+        private Label label_lpg_prm_Value_8;
+        private Panel panel14;
+        private Label label_lpg_prm_brm_txt_4;
+        private Label label_lpg_prm_Value_4;
+        private Label label_lpg_prm_txt_9;
+        private Panel panel16;
+        private Label label_lpg_prm_brm_txt_2;
+        private Label label_lpg_prm_Value_2;
+        private Panel panel4;
+        private Label label_lpg_prm_brm_txt_1;
+        private Label label_lpg_prm_Value_1;
+        private Panel panel104;
+        private Label label_lpg_prm_brm_txt_5;
+        private Label label_lpg_prm_Value_5;
+        private Panel panel105;
+        private Label label_lpg_prm_brm_txt_3;
+        private Label label_lpg_prm_Value_3;
+        private Label label_lpg_prm_txt_2;
+        private Label label_lpg_prm_txt_5;
+        private Label label_lpg_prm_txt_1;
+        private Label label_lpg_prm_txt_3;
+        private Label label_lpg_prm_txt_6;
+        private Panel panel25;
+        private Label label28;
+        private Panel panel17;
+        private Panel panel19;
+        private Label label26;
+        private Label Label_o2_Volt;
+        private Panel panel23;
+        private Label label31;
+        private Label label_Afr;
+        private Label label27;
+        private Label label29;
+        private Label label25;
+        private PictureBox pictureBox5;
+        private Label label24;
+        private PictureBox pictureBox3;
+        private Label label23;
+        private AGaugeApp.AGauge O2_Volt_ibre;
+        private Panel panel33;
+        private Label label_benzin_ekle_baslik;
+        private Panel panel24;
+        private PictureBox pictureBox_benzin_enj;
+        private Label label_bnz_ekle_yzi;
+        private Panel panel_bnz_dstk;
+        private Label label_bnz_ekle_brm;
+        private Label label_bnz_ekle;
+        private Panel panel5;
+        private PictureBox picbox_obd_connct_ana;
+        private Label label_obd_baglanti_durumu;
+        private Panel panel6;
+        private Panel panel8;
+        private Label label7;
+        private ImageList ımageList_benzin_ekleme;
+        private ImageList imageList_Gear_animated;
+        private ImageList ımageList_obd_cnnctrs;
+        private PictureBox Picbox_obd_hucre_kirmizi;
+        private PictureBox Picbox_obd_hucre_gri;
+        private PictureBox picbox_kontak_no;
+        private PictureBox picbox_kontak_ok;
+        private PictureBox Picbox_obd_hucre_bos_kirmizi;
+        private PictureBox Picbox_obd_hucre_bos_gri;
+        private Panel panel_87_25_hucre_gri;
+        private Label label9;
+        private Panel panel15;
+        private Panel panel32;
+        private Label label_Harita_K_degeri;
+        private Label label_nozzle_olcu_bilgilendirme;
+        private Panel panel18;
+        private Label label10;
+        private Label label8;
+        private Label label3;
+        private Panel panel20;
+        private Label label12;
+        private Label label13;
+        private Label label15;
+        private Panel panel21;
+        private Panel panel22;
+        private Panel panel26;
+        private Panel panel35;
+        private Button button7;
+        private PictureBox pictureBox6;
+        private Label label33;
+        private Panel panel27;
+        private Label label17;
+        private PictureBox pictureBox_sorgulaniyor_reism;
+        private Panel panel_kum_saati;
+        private IContainer components = null;
+
+        public Enjeksiyon_haritasi()
+        {
+            this.InitializeComponent();
+        }
+
+        /// <summary>
+        /// Builds the 16 breakpoints from the start value (numericUpDown1) and the step
+        /// (numericUpDown2). The gaps widen: 1x step twice, then 2x, 3x and 4x four times each.
+        /// Breakpoint 15 = start + 38 * step.
+        /// </summary>
+        private void harita_enj_sure_hesapla_ve_labellerini_guncelle()
+        {
+            int num = (int) this.numericUpDown2.Value;
+            int num2 = (int) this.numericUpDown1.Value;
+            // Breakpoint 0 is fixed at 0, so every time from 0 up to breakpoint 15 falls in some
+            // segment.
+            this.enjeksiyon_sureleri[0] = 0;
+            this.enjeksiyon_sureleri[1] = num2;
+            // Example with start 20 and step 5: 0, 20, 25, 30, 40, 50, 60, 70, 85, 100, 115, 130,
+            // 150, 170, 190, 210.
+            this.enjeksiyon_sureleri[2] = this.enjeksiyon_sureleri[1] + num;
+            this.enjeksiyon_sureleri[3] = this.enjeksiyon_sureleri[2] + num;
+            this.enjeksiyon_sureleri[4] = this.enjeksiyon_sureleri[3] + (num * 2);
+            this.enjeksiyon_sureleri[5] = this.enjeksiyon_sureleri[4] + (num * 2);
+            this.enjeksiyon_sureleri[6] = this.enjeksiyon_sureleri[5] + (num * 2);
+            this.enjeksiyon_sureleri[7] = this.enjeksiyon_sureleri[6] + (num * 2);
+            this.enjeksiyon_sureleri[8] = this.enjeksiyon_sureleri[7] + (num * 3);
+            this.enjeksiyon_sureleri[9] = this.enjeksiyon_sureleri[8] + (num * 3);
+            this.enjeksiyon_sureleri[10] = this.enjeksiyon_sureleri[9] + (num * 3);
+            this.enjeksiyon_sureleri[11] = this.enjeksiyon_sureleri[10] + (num * 3);
+            this.enjeksiyon_sureleri[12] = this.enjeksiyon_sureleri[11] + (num * 4);
+            this.enjeksiyon_sureleri[13] = this.enjeksiyon_sureleri[12] + (num * 4);
+            this.enjeksiyon_sureleri[14] = this.enjeksiyon_sureleri[13] + (num * 4);
+            this.enjeksiyon_sureleri[15] = this.enjeksiyon_sureleri[14] + (num * 4);
+            // Breakpoints are held in tenths, and each label shows one decimal (210 shows as
+            // "21.0"). Breakpoint 0 has no label.
+            this.label_hrt_enj_0_ayarli.Text = (((double) this.enjeksiyon_sureleri[1]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_1.Text = (((double) this.enjeksiyon_sureleri[2]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_2.Text = (((double) this.enjeksiyon_sureleri[3]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_3.Text = (((double) this.enjeksiyon_sureleri[4]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_4.Text = (((double) this.enjeksiyon_sureleri[5]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_5.Text = (((double) this.enjeksiyon_sureleri[6]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_6.Text = (((double) this.enjeksiyon_sureleri[7]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_7.Text = (((double) this.enjeksiyon_sureleri[8]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_8.Text = (((double) this.enjeksiyon_sureleri[9]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_9.Text = (((double) this.enjeksiyon_sureleri[10]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_10.Text = (((double) this.enjeksiyon_sureleri[11]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_11.Text = (((double) this.enjeksiyon_sureleri[12]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_12.Text = (((double) this.enjeksiyon_sureleri[13]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_13.Text = (((double) this.enjeksiyon_sureleri[14]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_14_ayarli.Text = (((double) this.enjeksiyon_sureleri[15]) / 10.0).ToString("0.0");
+        }
+
+        private bool mause_tiklama_ile_nokta_secimi(int x, int y)
+        {
+            for (int i = 0; i < 0x10; i++)
+            {
+                // Point i sits at x = i * 63, except the end points, which are pinned to 5 and 939
+                // inside the 945-px bitmap. The y mapping puts multiplier 70 at 266 (bottom) and
+                // 140 at 0, with 3.8 px per unit.
+                int num3 = i * 0x3f;
+                int num2 = (int) (266.0 - ((this.carpanlar[i] - 70) * 3.8));
+                if (i == 0)
+                {
+                    num3 = 5;
+                }
+                if (i == 15)
+                {
+                    num3 = 939;
+                }
+                // The hit box is 20 x 20 with exclusive bounds. Where boxes overlap, the lowest
+                // index wins.
+                if (((x > (num3 - 10)) && (x < (num3 + 10))) && ((y > (num2 - 10)) && (y < (num2 + 10))))
+                {
+                    this.islem_goren_carpan_index = i;
+                    this.tum_grafigi_hazirla();
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        private void harita_grid_dose()
+        {
+            // Dashed rows every 38 px (y = 37 .. 265), one per 10 multiplier units, drawn 8 px on
+            // and 2 px off.
+            for (int i = 0x25; i < 0x10a; i += 0x26)
+            {
+                for (int j = 0; j < 0x3b1; j++)
+                {
+                    if ((j % 10) < 8)
+                    {
+                        this.harita.SetPixel(j, i, Color.Gray);
+                    }
+                }
+            }
+            for (int k = 0; k < 0x3b1; k++)
+            {
+                if ((k % 10) < 8)
+                {
+                    // Rows 150 and 152 flank grid row 151 to form a thicker band. Multiplier 100
+                    // maps to y = 152.
+                    this.harita.SetPixel(k, 150, Color.Gray);
+                    this.harita.SetPixel(k, 0x98, Color.Gray);
+                }
+            }
+            // Dashed columns at 62 + 63k, one pixel left of each point column.
+            for (int m = 0x3e; m < 0x3b1; m += 0x3f)
+            {
+                for (int n = 0; n < 0x10a; n++)
+                {
+                    if ((n % 10) < 8)
+                    {
+                        this.harita.SetPixel(m, n, Color.Gray);
+                    }
+                }
+            }
+        }
+
+        private void referans_yuvarlaklarini_ciz()
+        {
+            for (int i = 1; i < 15; i++)
+            {
+                // The 16-px dots are offset by -9 so they sit around x = i * 63. The end dots use
+                // -2 and 929 to stay within the bitmap.
+                this.gr.FillEllipse(this.hrt_brsh, (float) ((i * 0x3f) - 9), (float) ((266.0 - ((this.carpanlar[i] - 70) * 3.8)) - 9.0), (float) 0x10, (float) 0x10);
+            }
+            this.gr.FillEllipse(this.hrt_brsh, (float) -2f, (float) ((266.0 - ((this.carpanlar[0] - 70) * 3.8)) - 9.0), (float) 0x10, (float) 0x10);
+            this.gr.FillEllipse(this.hrt_brsh, (float) 929f, ((float) (266.0 - ((this.carpanlar[15] - 70) * 3.8))) - 9f, (float) 0x10, (float) 0x10);
+        }
+
+        private void ref_yuvarlaklarin_cizgiler_ile_birbirine_bagla()
+        {
+            Pen pen = new Pen(this.hrt_brsh, 4f);
+            for (int i = 1; i < 14; i++)
+            {
+                this.gr.DrawLine(pen, (float) (i * 0x3f), (float) (265.0 - ((this.carpanlar[i] - 70) * 3.8)), (float) (((i + 1) * 0x3f) - 2), (float) (265.0 - ((this.carpanlar[i + 1] - 70) * 3.8)));
+            }
+            this.gr.DrawLine(pen, (float) 6f, (float) (265.0 - ((this.carpanlar[0] - 70) * 3.8)), (float) 61f, (float) (265.0 - ((this.carpanlar[1] - 70) * 3.8)));
+            this.gr.DrawLine(pen, (float) 883f, (float) (265.0 - ((this.carpanlar[14] - 70) * 3.8)), (float) 938f, (float) (265.0 - ((this.carpanlar[15] - 70) * 3.8)));
+        }
+
+        /// <summary>
+        /// The selected point is drawn as a white-filled ring. It is called after the connecting
+        /// lines so it stays on top of them.
+        /// </summary>
+        private void islem_goren_ref_noktasini_secili_yap()
+        {
+            if (this.islem_goren_carpan_index == 0)
+            {
+                Pen pen = new Pen(this.hrt_brsh, 3f);
+                float num = (float) ((265.0 - ((this.carpanlar[0] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, (float) -2f, num, (float) 0x10, (float) 0x10);
+                this.gr.DrawEllipse(pen, (float) -2f, num, (float) 0x10, (float) 0x10);
+            }
+            if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
+            {
+                Pen pen2 = new Pen(this.hrt_brsh, 3f);
+                float num2 = (float) ((265.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
+                this.gr.DrawEllipse(pen2, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
+            }
+            if (this.islem_goren_carpan_index == 15)
+            {
+                Pen pen3 = new Pen(this.hrt_brsh, 3f);
+                float num3 = (float) ((265.0 - ((this.carpanlar[15] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, (float) 929f, num3, (float) 0x10, (float) 0x10);
+                this.gr.DrawEllipse(pen3, (float) 929f, num3, (float) 0x10, (float) 0x10);
+            }
+        }
+
+        /// <summary>
+        /// Draws the red vertical line at the current petrol injection time, placed on the same x
+        /// scale as the curve points.
+        /// </summary>
+        private void enjeksiyon_cizgisini_ciz()
+        {
+            // The default of 942 puts the line at the right edge when the time is negative or at
+            // or past breakpoint 15.
+            int num = 0x3ae;
+            for (int j = 0; j < 15; j++)
+            {
+                if ((this.benzin_enj_ms < this.enjeksiyon_sureleri[j + 1]) && (this.benzin_enj_ms >= this.enjeksiyon_sureleri[j]))
+                {
+                    num = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
+                    // Example: breakpoints 30 and 40 with time 35 in segment 3 give 63 * 3 + 5 *
+                    // 63 / 10 = 189 + 31 = 220.
+                    num = (num * 0x3f) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
+                    num = (0x3f * j) + num;
+                }
+            }
+            Pen pen = new Pen(this.cizgi_brsh, 3f);
+            this.gr.DrawLine(pen, num, 0, num, 300);
+        }
+
+        private void ref_degerlerini_grafige_yaz()
+        {
+            if (this.islem_goren_carpan_index == 0)
+            {
+                int x = 0;
+                // 234 is 32 px above the dot's 266 baseline, so the 20-px box sits above the dot.
+                // The clamp keeps it on screen for multipliers of 132 and above.
+                int y = (int) (234.0 - ((this.carpanlar[0] - 70) * 3.8));
+                if (y < 0)
+                {
+                    y = 0;
+                }
+                this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
+                // Multipliers are in hundredths, so 100 shows as "1.00".
+                this.gr.DrawString((((float) this.carpanlar[0]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y);
+            }
+            if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
+            {
+                // The box is 43 px wide and roughly centered on the point at i * 63.
+                int x = (this.islem_goren_carpan_index * 0x3f) - 0x17;
+                int y2 = (int) (234.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8));
+                if (y2 < 0)
+                {
+                    y2 = 0;
+                }
+                this.gr.FillRectangle(Brushes.Black, x, y2, 0x2b, 20);
+                this.gr.DrawString((((float) this.carpanlar[this.islem_goren_carpan_index]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y2);
+            }
+            if (this.islem_goren_carpan_index == 15)
+            {
+                // 15 * 63 - 46 = 899, so the last box ends at 942, inside the bitmap.
+                int x = (this.islem_goren_carpan_index * 0x3f) - 0x2e;
+                int y = (int) (234.0 - ((this.carpanlar[15] - 70) * 3.8));
+                if (y < 0)
+                {
+                    y = 0;
+                }
+                this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
+                this.gr.DrawString((((float) this.carpanlar[15]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y);
+            }
+        }
+
+        private void enjeksiyon_cizgisinin_verisini_yaz()
+        {
+            int num = 0x3ae;
+            for (int j = 0; j < 15; j++)
+            {
+                if ((this.benzin_enj_ms < this.enjeksiyon_sureleri[j + 1]) && (this.benzin_enj_ms >= this.enjeksiyon_sureleri[j]))
+                {
+                    num = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
+                    num = (num * 0x3f) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
+                    num = (0x3f * j) + num;
+                }
+            }
+            // 902 + 43 = 945, so the value box never runs off the right edge.
+            if (num > 0x386)
+            {
+                num = 0x386;
+            }
+            // 246 + 20 = 266, so the box sits flush with the bottom edge.
+            this.gr.FillRectangle(this.cizgi_brsh, num, 0xf6, 0x2b, 20);
+            // Times below 100 (10.0) print shorter text, so it is shifted 6 px to sit centered in
+            // the box.
+            if (this.benzin_enj_ms < 100)
+            {
+                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) (num + 6), (float) 0xf6);
+            }
+            else
+            {
+                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) num, (float) 0xf6);
+            }
+        }
+
+        /// <summary>
+        /// The order sets the stacking: grid pixels, dots, connecting lines, the selected ring, the
+        /// red line, then the value boxes on top.
+        /// </summary>
+        private void tum_grafigi_hazirla()
+        {
+            // A fresh 945 x 266 bitmap is made on every redraw. The grid is written by SetPixel
+            // before gr is opened on it, and gr is replaced each time.
+            this.harita = new Bitmap(0x3b1, 0x10a);
+            this.harita_grid_dose();
+            this.pictureBox1.Image = this.harita;
+            this.gr = Graphics.FromImage(this.pictureBox1.Image);
+            this.gr.SmoothingMode = SmoothingMode.HighQuality;
+            this.referans_yuvarlaklarini_ciz();
+            this.ref_yuvarlaklarin_cizgiler_ile_birbirine_bagla();
+            this.islem_goren_ref_noktasini_secili_yap();
+            this.enjeksiyon_cizgisini_ciz();
+            this.ref_degerlerini_grafige_yaz();
+            this.enjeksiyon_cizgisinin_verisini_yaz();
+        }
+
+        /// <summary>
+        /// Linear interpolation between the two points around enj_suresi. Example: breakpoints 30
+        /// and 40 with multipliers 100 and 120 give 110 at 35 and 112 at 36, with integer division
+        /// truncating. Negative times, and times at or past breakpoint 15, return carpanlar[15].
+        /// </summary>
+        private byte enj_sureye_gore_haritadan_carpan_ver(int enj_suresi)
+        {
+            int num = 0;
+            int num2 = 0;
+            int num3 = 0;
+            int num4 = 0;
+            int num5 = 0;
+            int num6 = 0;
+            int num7 = 0;
+            for (int i = 0; i < 15; i++)
+            {
+                // A zero-width segment (step 0) never matches, so the division below never divides
+                // by zero.
+                if ((enj_suresi < this.enjeksiyon_sureleri[i + 1]) && (enj_suresi >= this.enjeksiyon_sureleri[i]))
+                {
+                    num = this.enjeksiyon_sureleri[i];
+                    num2 = this.enjeksiyon_sureleri[i + 1];
+                    num4 = this.carpanlar[i];
+                    num3 = this.carpanlar[i + 1];
+                    num5 = num2 - enj_suresi;
+                    num6 = enj_suresi - num;
+                    num7 = ((num5 * num4) + (num6 * num3)) / (num2 - num);
+                    return (byte) num7;
+                }
+            }
+            return this.carpanlar[15];
+        }
+
+        /// <summary>
+        /// Sends a 335-byte frame after the 0xBF 0x83 header: 317 looked-up multipliers, the 16
+        /// curve points, the start and the step, then a three-byte sum. Returns true only when the
+        /// unit answers 0xA5.
+        /// </summary>
+        private bool Haritayi_ecuya_yaz()
+        {
+            byte num = 0;
+            uint num2 = 0;
+            byte[] buffer = new byte[350];
+            for (int i = 0; i < 0x13d; i++)
+            {
+                // Entry i is the interpolated multiplier at injection time i (in tenths), scaled
+                // by 1.28. A multiplier of 100 (1.00) goes out as 128, and 140 goes out as 179.
+                buffer[i] = (byte) (this.enj_sureye_gore_haritadan_carpan_ver(i) * 1.28);
+            }
+            for (int i = 0; i < 0x10; i++)
+            {
+                // Bytes 317..332 hold the 16 raw points unscaled. Together with the start and step
+                // bytes, they follow the same order Cizgi_Haritayi_ecudan_al reads back.
+                buffer[0x13d + i] = this.carpanlar[i];
+            }
+            // Byte 333 is breakpoint 1 and byte 334 the step. The decimal-to-byte conversion
+            // throws if an up-down value is above 255. This happens before the try block.
+            buffer[0x14d] = (byte) this.numericUpDown1.Value;
+            buffer[0x14e] = (byte) this.numericUpDown2.Value;
+            try
+            {
+                if (this.veri_iletisim.port_ac())
+                {
+                    this.veri_iletisim.veri_Gonder(0xbf);
+                    this.veri_iletisim.veri_Gonder(0x83);
+                    this.ms_bekle(5);
+                    // 0x14f = 335 bytes, so buffer[0..334] is sent. Bytes past index 334 never go
+                    // out.
+                    for (int i = 0; i < 0x14f; i++)
+                    {
+                        this.veri_iletisim.veri_Gonder(buffer[i]);
+                        // The sum of 335 bytes is at most 335 * 255 = 85,425. That is 17 bits, so
+                        // the three bytes below carry it whole.
+                        num2 += buffer[i];
+                        this.ms_bekle(1);
+                        // Adds a longer ms_bekle pause after byte 0 and after every 43rd byte
+                        // after it (43, 86, ...).
+                        if ((i % 0x2b) == 0)
+                        {
+                            this.ms_bekle(9);
+                        }
+                    }
+                    // The sum goes out high byte first: bits 16-23, then 8-15, then 0-7.
+                    this.veri_iletisim.veri_Gonder((byte) (num2 >> 0x10));
+                    this.ms_bekle(1);
+                    this.veri_iletisim.veri_Gonder((byte) (num2 >> 8));
+                    this.ms_bekle(1);
+                    this.veri_iletisim.veri_Gonder((byte) num2);
+                    this.veri_iletisim.veri_Al(ref num);
+                    if (num == 0xa5)
+                    {
+                        return true;
+                    }
+                    return false;
+                }
+            }
+            catch
+            {
+                this.veri_iletisim.port_kapat();
+                return false;
+            }
+            this.veri_iletisim.port_kapat();
+            return false;
+        }
+
+        /// <summary>
+        /// Reads 20 bytes after the 0xBF 0x84 header: 16 points, start, step, then a 16-bit sum of
+        /// those 18 bytes, high byte first. Nothing is stored unless both sum bytes match.
+        /// </summary>
+        private bool Cizgi_Haritayi_ecudan_al()
+        {
+            byte num = 0;
+            ushort num2 = 0;
+            byte[] buffer = new byte[0x19];
+            try
+            {
+                if (this.veri_iletisim.port_ac())
+                {
+                    this.veri_iletisim.veri_Gonder(0xbf);
+                    this.veri_iletisim.veri_Gonder(0x84);
+                    this.ms_bekle(2);
+                    for (int i = 0; i < 20; i++)
+                    {
+                        this.veri_iletisim.veri_Al(ref num);
+                        buffer[i] = num;
+                        // Only the 18 data bytes are summed. Their maximum of 18 * 255 = 4,590
+                        // fits in the ushort.
+                        if (i < 0x12)
+                        {
+                            num2 += num;
+                        }
+                    }
+                    if ((num2 >> 8) == buffer[0x12])
+                    {
+                        if ((num2 & 0xff) == buffer[0x13])
+                        {
+                            // The points are copied before the up-downs are set. If a received
+                            // value falls outside an up-down's Minimum/Maximum, setting it throws.
+                            // The catch then returns false while carpanlar already holds the new
+                            // points.
+                            for (int i = 0; i < 0x10; i++)
+                            {
+                                this.carpanlar[i] = buffer[i];
+                            }
+                            this.numericUpDown1.Value = buffer[0x10];
+                            this.numericUpDown2.Value = buffer[0x11];
+                            return true;
+                        }
+                    }
+                }
+                this.veri_iletisim.port_kapat();
+                return false;
+            }
+            catch
+            {
+                this.veri_iletisim.port_kapat();
+                return false;
+            }
+        }
+    }
+}
