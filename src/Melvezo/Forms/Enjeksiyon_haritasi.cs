@@ -1,7 +1,10 @@
 namespace Melvezo.Forms
 {
+    using ECU_INTERFACE.classes;
     using Melvezo.classes;
+    using System;
     using System.ComponentModel;
+    using System.Diagnostics;
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
@@ -256,6 +259,186 @@ namespace Melvezo.Forms
         public Enjeksiyon_haritasi()
         {
             this.InitializeComponent();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.timer1 = new Timer(this.components);
+            this.pictureBox1 = new PictureBox();
+            this.label_hrt_enj_0_ayarli = new Label();
+            this.label_hrt_enj_1 = new Label();
+            this.label_hrt_enj_2 = new Label();
+            this.label_hrt_enj_3 = new Label();
+            this.label_hrt_enj_4 = new Label();
+            this.label_hrt_enj_5 = new Label();
+            this.label_hrt_enj_6 = new Label();
+            this.label_hrt_enj_7 = new Label();
+            this.label_hrt_enj_8 = new Label();
+            this.label_hrt_enj_9 = new Label();
+            this.label_hrt_enj_10 = new Label();
+            this.label_hrt_enj_11 = new Label();
+            this.label_hrt_enj_12 = new Label();
+            this.label_hrt_enj_13 = new Label();
+            this.label_hrt_enj_14_ayarli = new Label();
+            this.numericUpDown1 = new NumericUpDown();
+            this.numericUpDown2 = new NumericUpDown();
+            this.button_sola = new Button();
+            this.button_saga = new Button();
+            this.button_yukari = new Button();
+            this.button_assagi = new Button();
+            this.button_resetle = new Button();
+            ((ISupportInitialize) this.pictureBox1).BeginInit();
+            ((ISupportInitialize) this.numericUpDown1).BeginInit();
+            ((ISupportInitialize) this.numericUpDown2).BeginInit();
+            this.SuspendLayout();
+            this.timer1.Interval = 100;
+            this.timer1.Tick += new EventHandler(this.timer1_Tick);
+            // The map bitmap is 945 x 266, so a click's e.X, e.Y are bitmap coordinates.
+            this.pictureBox1.Location = new Point(12, 12);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new Size(0x3b1, 0x10a);
+            this.pictureBox1.MouseDown += new MouseEventHandler(this.pictureBox1_MouseDown);
+            // Label k shows breakpoint k + 1 and sits under point k + 1.
+            this.label_hrt_enj_0_ayarli.Location = new Point(57, 281);
+            this.label_hrt_enj_0_ayarli.Name = "label_hrt_enj_0_ayarli";
+            this.label_hrt_enj_0_ayarli.Size = new Size(36, 16);
+            this.label_hrt_enj_0_ayarli.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_1.Location = new Point(120, 281);
+            this.label_hrt_enj_1.Name = "label_hrt_enj_1";
+            this.label_hrt_enj_1.Size = new Size(36, 16);
+            this.label_hrt_enj_1.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_2.Location = new Point(183, 281);
+            this.label_hrt_enj_2.Name = "label_hrt_enj_2";
+            this.label_hrt_enj_2.Size = new Size(36, 16);
+            this.label_hrt_enj_2.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_3.Location = new Point(246, 281);
+            this.label_hrt_enj_3.Name = "label_hrt_enj_3";
+            this.label_hrt_enj_3.Size = new Size(36, 16);
+            this.label_hrt_enj_3.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_4.Location = new Point(309, 281);
+            this.label_hrt_enj_4.Name = "label_hrt_enj_4";
+            this.label_hrt_enj_4.Size = new Size(36, 16);
+            this.label_hrt_enj_4.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_5.Location = new Point(372, 281);
+            this.label_hrt_enj_5.Name = "label_hrt_enj_5";
+            this.label_hrt_enj_5.Size = new Size(36, 16);
+            this.label_hrt_enj_5.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_6.Location = new Point(435, 281);
+            this.label_hrt_enj_6.Name = "label_hrt_enj_6";
+            this.label_hrt_enj_6.Size = new Size(36, 16);
+            this.label_hrt_enj_6.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_7.Location = new Point(498, 281);
+            this.label_hrt_enj_7.Name = "label_hrt_enj_7";
+            this.label_hrt_enj_7.Size = new Size(36, 16);
+            this.label_hrt_enj_7.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_8.Location = new Point(561, 281);
+            this.label_hrt_enj_8.Name = "label_hrt_enj_8";
+            this.label_hrt_enj_8.Size = new Size(36, 16);
+            this.label_hrt_enj_8.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_9.Location = new Point(624, 281);
+            this.label_hrt_enj_9.Name = "label_hrt_enj_9";
+            this.label_hrt_enj_9.Size = new Size(36, 16);
+            this.label_hrt_enj_9.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_10.Location = new Point(687, 281);
+            this.label_hrt_enj_10.Name = "label_hrt_enj_10";
+            this.label_hrt_enj_10.Size = new Size(36, 16);
+            this.label_hrt_enj_10.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_11.Location = new Point(750, 281);
+            this.label_hrt_enj_11.Name = "label_hrt_enj_11";
+            this.label_hrt_enj_11.Size = new Size(36, 16);
+            this.label_hrt_enj_11.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_12.Location = new Point(813, 281);
+            this.label_hrt_enj_12.Name = "label_hrt_enj_12";
+            this.label_hrt_enj_12.Size = new Size(36, 16);
+            this.label_hrt_enj_12.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_13.Location = new Point(876, 281);
+            this.label_hrt_enj_13.Name = "label_hrt_enj_13";
+            this.label_hrt_enj_13.Size = new Size(36, 16);
+            this.label_hrt_enj_13.TextAlign = ContentAlignment.MiddleCenter;
+            this.label_hrt_enj_14_ayarli.Location = new Point(933, 281);
+            this.label_hrt_enj_14_ayarli.Name = "label_hrt_enj_14_ayarli";
+            this.label_hrt_enj_14_ayarli.Size = new Size(36, 16);
+            this.label_hrt_enj_14_ayarli.TextAlign = ContentAlignment.MiddleCenter;
+            // Start (breakpoint 1) and step both go out as one byte each.
+            this.numericUpDown1.Location = new Point(12, 305);
+            this.numericUpDown1.Maximum = 0xff;
+            this.numericUpDown1.Name = "numericUpDown1";
+            this.numericUpDown1.Size = new Size(60, 20);
+            this.numericUpDown1.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.numericUpDown2.Location = new Point(78, 305);
+            this.numericUpDown2.Maximum = 0xff;
+            this.numericUpDown2.Name = "numericUpDown2";
+            this.numericUpDown2.Size = new Size(60, 20);
+            this.numericUpDown2.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
+            this.button_sola.Location = new Point(300, 303);
+            this.button_sola.Name = "button_sola";
+            this.button_sola.Size = new Size(40, 23);
+            this.button_sola.Text = "<";
+            this.button_sola.Click += new EventHandler(this.button_sola_Click);
+            this.button_saga.Location = new Point(346, 303);
+            this.button_saga.Name = "button_saga";
+            this.button_saga.Size = new Size(40, 23);
+            this.button_saga.Text = ">";
+            this.button_saga.Click += new EventHandler(this.button_saga_Click);
+            this.button_yukari.Location = new Point(392, 303);
+            this.button_yukari.Name = "button_yukari";
+            this.button_yukari.Size = new Size(40, 23);
+            this.button_yukari.Text = "+";
+            this.button_yukari.Click += new EventHandler(this.button_yukari_Click);
+            this.button_assagi.Location = new Point(438, 303);
+            this.button_assagi.Name = "button_assagi";
+            this.button_assagi.Size = new Size(40, 23);
+            this.button_assagi.Text = "-";
+            this.button_assagi.Click += new EventHandler(this.button_assagi_Click);
+            this.button_resetle.Location = new Point(500, 303);
+            this.button_resetle.Name = "button_resetle";
+            this.button_resetle.Size = new Size(75, 23);
+            this.button_resetle.Text = "Reset";
+            this.button_resetle.Click += new EventHandler(this.button_resetle_Click);
+            this.ClientSize = new Size(984, 340);
+            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.label_hrt_enj_0_ayarli);
+            this.Controls.Add(this.label_hrt_enj_1);
+            this.Controls.Add(this.label_hrt_enj_2);
+            this.Controls.Add(this.label_hrt_enj_3);
+            this.Controls.Add(this.label_hrt_enj_4);
+            this.Controls.Add(this.label_hrt_enj_5);
+            this.Controls.Add(this.label_hrt_enj_6);
+            this.Controls.Add(this.label_hrt_enj_7);
+            this.Controls.Add(this.label_hrt_enj_8);
+            this.Controls.Add(this.label_hrt_enj_9);
+            this.Controls.Add(this.label_hrt_enj_10);
+            this.Controls.Add(this.label_hrt_enj_11);
+            this.Controls.Add(this.label_hrt_enj_12);
+            this.Controls.Add(this.label_hrt_enj_13);
+            this.Controls.Add(this.label_hrt_enj_14_ayarli);
+            this.Controls.Add(this.numericUpDown1);
+            this.Controls.Add(this.numericUpDown2);
+            this.Controls.Add(this.button_sola);
+            this.Controls.Add(this.button_saga);
+            this.Controls.Add(this.button_yukari);
+            this.Controls.Add(this.button_assagi);
+            this.Controls.Add(this.button_resetle);
+            this.KeyPreview = true;
+            this.Name = "Enjeksiyon_haritasi";
+            this.Text = "Enjeksiyon_haritasi";
+            this.Load += new EventHandler(this.Enjeksiyon_haritasi_Load);
+            this.FormClosing += new FormClosingEventHandler(this.Enjeksiyon_haritasi_FormClosing);
+            this.KeyDown += new KeyEventHandler(this.Enjeksiyon_haritasi_KeyDown);
+            ((ISupportInitialize) this.pictureBox1).EndInit();
+            ((ISupportInitialize) this.numericUpDown1).EndInit();
+            ((ISupportInitialize) this.numericUpDown2).EndInit();
+            this.ResumeLayout(false);
         }
 
         /// <summary>
@@ -700,6 +883,136 @@ namespace Melvezo.Forms
                 this.veri_iletisim.port_kapat();
                 return false;
             }
+        }
+
+        private void Enjeksiyon_haritasi_Load(object sender, EventArgs e)
+        {
+            this.Text = Language_pack.secilen_dile_gore_string_ver(0x5f);
+            // Created whether or not a unit is connected, because the write and FormClosing use it.
+            this.veri_iletisim = new iletisim();
+            if (ECU_INTERFACE.Program.ECU_bagli_mi && !this.Cizgi_Haritayi_ecudan_al())
+            {
+                MessageBox.Show(Language_pack.secilen_dile_gore_string_ver(31), Language_pack.secilen_dile_gore_string_ver(28), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+            // Setting the up-downs while reading counts as an edit; the map just read is not one.
+            this.degisiklik_oldu_kaydet = false;
+            this.soft_timer_ozel_enabled = false;
+            this.harita_enj_sure_hesapla_ve_labellerini_guncelle();
+            this.tum_grafigi_hazirla();
+            this.timer1.Enabled = true;
+        }
+
+        private void Enjeksiyon_haritasi_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                this.timer1.Enabled = false;
+                this.veri_iletisim.port_kapat();
+                this.veri_iletisim.Dispose();
+            }
+            catch { }
+        }
+
+        private void Enjeksiyon_haritasi_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape)
+            {
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// Redraws and restarts the quiet time; timer1 writes the map once it has passed.
+        /// </summary>
+        private void harita_degisti()
+        {
+            this.tum_grafigi_hazirla();
+            this.degisiklik_oldu_kaydet = true;
+            this.soft_timer_ozel = 0;
+            this.soft_timer_ozel_enabled = true;
+        }
+
+        private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
+        {
+            this.mause_tiklama_ile_nokta_secimi(e.X, e.Y);
+        }
+
+        private void button_sola_Click(object sender, EventArgs e)
+        {
+            if (this.islem_goren_carpan_index > 0)
+            {
+                this.islem_goren_carpan_index--;
+                this.tum_grafigi_hazirla();
+            }
+        }
+
+        private void button_saga_Click(object sender, EventArgs e)
+        {
+            if (this.islem_goren_carpan_index < 15)
+            {
+                this.islem_goren_carpan_index++;
+                this.tum_grafigi_hazirla();
+            }
+        }
+
+        private void button_yukari_Click(object sender, EventArgs e)
+        {
+            if (this.carpanlar[this.islem_goren_carpan_index] < 140)
+            {
+                this.carpanlar[this.islem_goren_carpan_index]++;
+                this.harita_degisti();
+            }
+        }
+
+        private void button_assagi_Click(object sender, EventArgs e)
+        {
+            if (this.carpanlar[this.islem_goren_carpan_index] > 70)
+            {
+                this.carpanlar[this.islem_goren_carpan_index]--;
+                this.harita_degisti();
+            }
+        }
+
+        private void button_resetle_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(Language_pack.secilen_dile_gore_string_ver(104), Language_pack.secilen_dile_gore_string_ver(103), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
+            {
+                for (int i = 0; i < 0x10; i++)
+                {
+                    this.carpanlar[i] = 100;
+                }
+                this.harita_degisti();
+            }
+        }
+
+        private void numericUpDown_ValueChanged(object sender, EventArgs e)
+        {
+            this.harita_enj_sure_hesapla_ve_labellerini_guncelle();
+            this.harita_degisti();
+        }
+
+        /// <summary>
+        /// Counts 100 ms ticks since the last edit; after 5 quiet ticks a pending change is written.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (this.soft_timer_ozel_enabled && (++this.soft_timer_ozel >= 5))
+            {
+                this.soft_timer_ozel_enabled = false;
+                if (this.degisiklik_oldu_kaydet && ECU_INTERFACE.Program.ECU_bagli_mi && !this.Haritayi_ecuya_yaz())
+                {
+                    MessageBox.Show(Language_pack.secilen_dile_gore_string_ver(87), Language_pack.secilen_dile_gore_string_ver(86), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                this.degisiklik_oldu_kaydet = false;
+            }
+        }
+
+        private void ms_bekle(int ms)
+        {
+            Stopwatch sw = new Stopwatch();
+            sw.Start();
+            while (sw.ElapsedMilliseconds < ms) { }
+            sw.Reset();
         }
     }
 }

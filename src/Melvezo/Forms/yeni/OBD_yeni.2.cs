@@ -61,10 +61,11 @@ public partial class OBD_yeni : Form
 				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 5];
 				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 6];
 				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 7];
+				continue;
 			}
-			// While at least 7 bytes remain, each consecutive frame adds all 7 of its data bytes.
+			// While more than 7 bytes remain, each consecutive frame adds all 7 of its data bytes.
 			// Continuing the example, 8 drops to 1 after the first consecutive frame.
-			if (num >= 7)
+			if (num > 7)
 			{
 				if ((byte)(Read_DTCs_Gelen_mesajlar[i, 0] >> 4) == 2)
 				{
@@ -79,7 +80,7 @@ public partial class OBD_yeni : Form
 				}
 				continue;
 			}
-			// With fewer than 7 bytes left, the rest is taken from byte 1 onward, and the whole
+			// With 7 or fewer bytes left, the rest is taken from byte 1 onward, and the whole
 			// buffer becomes the code list at two bytes per code. In the example the next frame
 			// adds 1 byte, giving 12 bytes and 6 codes.
 			for (byte b2 = 0; b2 < num; b2++)

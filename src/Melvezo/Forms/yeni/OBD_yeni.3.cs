@@ -2,12 +2,8 @@ using System;
 using ECU_INTERFACE;
 using ECU_INTERFACE.classes;
 using Melvezo.classes;
-using Melvezo.Forms_and_controls.controls;
-using ECU_INTERFACE.controls;
-using ECU_INTERFACE.Forms.controles;
 using System.Drawing;
 using System.Windows.Forms;
-using Melvezo.Controls;
 
 namespace Melvezo.Forms.yeni
 {

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Windows.Forms;
 using ECU_INTERFACE.classes;
-using ECU_INTERFACE.temalar;
 using AGaugeApp;
 
 namespace Melvezo.Forms.yeni
@@ -101,6 +100,143 @@ namespace Melvezo.Forms.yeni
 
 
 
+
+        /// <summary>
+        /// Reads the answer to the parameter request sent on the last tick, shows the OBD state,
+        /// sends changed settings and asks again, so one request is always outstanding.
+        /// </summary>
+        private void timer_iletisim_Tick(object sender, EventArgs e)
+        {
+            byte[] cerceve = new byte[3];
+            if (ECU_INTERFACE.Program.ECU_bagli_mi && veri_iletisim.parametre_cercevesini_al(cerceve))
+            {
+                // Codes read while the OBD link was up no longer stand once it goes down.
+                if (obd_baglanti_durumu == 1 && cerceve[0] != 1)
+                {
+                    arizalar_okuma_ekranlarini_temizle();
+                }
+                obd_baglanti_durumu = cerceve[0];
+                obd_stft_sorgusuna_cevap_Veren_ecu_id = cerceve[1];
+                sorgulana_pid_picture_boxlari_guncelle(cerceve[2]);
+            }
+            label_obd_baglanti_durumu.Text = Language_pack.secilen_dile_gore_string_ver(obd_baglanti_durumu == 1 ? 332 : 329);
+
+            if (degisiklik_oldu_kaydet)
+            {
+                degisiklik_oldu_kaydet = false;
+                if (!Ayarlari_ECUya_gonder())
+                {
+                    // The timer waits while the warning is open, so no tick runs inside it.
+                    timer_iletisim.Enabled = false;
+                    MessageBox.Show(Language_pack.secilen_dile_gore_string_ver(34), Language_pack.secilen_dile_gore_string_ver(28), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    timer_iletisim.Enabled = true;
+                }
+            }
+            Tum_parametreleri_Sor();
+        }
+
+        /// <summary>
+        /// Every setting control calls this. Changes made while the settings are loaded are not
+        /// sent back. A new OBD connection or protocol makes the ECU reconnect to the car, so the
+        /// accepted write shows the countdown.
+        /// </summary>
+        private void ayarlar_degisti(object sender, EventArgs e)
+        {
+            if (ayarlar_ekrana_yuklendi__messgebox_olusturulabilir)
+            {
+                degisiklik_oldu_kaydet = true;
+                if (comboBox1.SelectedIndex != old_combobox1_index || comboBox7.SelectedIndex != old_combobox7_index)
+                {
+                    ecu_otomatik_yeniden_baglanacak_animasyon_yap = true;
+                }
+            }
+            old_combobox1_index = comboBox1.SelectedIndex;
+            old_combobox7_index = comboBox7.SelectedIndex;
+        }
+
+        private void baglan_butonu_animawsyonu_yap()
+        {
+            baglan_buton_sayici_kalan_sure = 5;
+            label_Baslik.Text = baglan_buton_sayici_kalan_sure + Language_pack.secilen_dile_gore_string_ver(334);
+            panel106.Visible = true;
+            panel106.BringToFront();
+            Timer_Baglan_butonu_Geri_sayici.Enabled = true;
+        }
+
+        private void Timer_Baglan_butonu_Geri_sayici_Tick(object sender, EventArgs e)
+        {
+            baglan_buton_sayici_kalan_sure--;
+            label_Baslik.Text = baglan_buton_sayici_kalan_sure + Language_pack.secilen_dile_gore_string_ver(334);
+            if (baglan_buton_sayici_kalan_sure <= 0)
+            {
+                Timer_Baglan_butonu_Geri_sayici.Enabled = false;
+                panel106.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Shows one page and marks its button; the others are hidden and unmarked.
+        /// </summary>
+        private void sayfayi_goster(Panel sayfa, Button buton)
+        {
+            Panel[] sayfalar = { panel__1, panel__2, panel__3, panel__4, panel__5, panel__6, panel__7 };
+            Button[] butonlar = { button__1, button__2, button__3, button__4, button__5, button__6, button__7 };
+            for (int i = 0; i < 7; i++)
+            {
+                sayfalar[i].Visible = sayfalar[i] == sayfa;
+                butonlar[i].BackColor = butonlar[i] == buton ? pressed_color_ : System.Drawing.SystemColors.Control;
+            }
+        }
+
+        private void button__1_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__1, button__1);
+        }
+
+        private void button__2_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__2, button__2);
+        }
+
+        /// <summary>
+        /// The readiness page reads the vehicle state each time it is shown, under the busy label
+        /// the way the stored-code read shows it.
+        /// </summary>
+        private void button__3_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__3, button__3);
+            panel__3.Visible = false;
+            panel__0.Refresh();
+            label132.Text = Language_pack.secilen_dile_gore_string_ver(375);
+            label132.Visible = true;
+            pictureBox_kum_saati.Visible = true;
+            pictureBox_kum_saati.Refresh();
+            label132.Refresh();
+            arac_durumunu_oku();
+            label132.Visible = false;
+            pictureBox_kum_saati.Visible = false;
+            panel__3.Visible = true;
+        }
+
+        private void button__4_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__4, button__4);
+        }
+
+        private void button__5_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__5, button__5);
+        }
+
+        private void button__6_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__6, button__6);
+        }
+
+        private void button__7_Click(object sender, EventArgs e)
+        {
+            sayfayi_goster(panel__7, button__7);
+        }
 
         #region başna toplu fonksiyonlar
         /// <summary>
@@ -395,6 +531,16 @@ namespace Melvezo.Forms.yeni
                 picBox_OBD_sorgu_15.Visible = true;
             }
         }
+        private bool IsBitSet(byte b, int pos)
+        {
+            return (b & (1 << pos)) != 0;
+        }
+
+        private byte SetBit(byte b, int pos)
+        {
+            return (byte)(b | (1 << pos));
+        }
+
         /// <summary>
         /// Opens the port and sends 191 and then 125. If any step throws, the port is closed and
         /// the exception goes no further. An exception from port_kapat inside the catch still

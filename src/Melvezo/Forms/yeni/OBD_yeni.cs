@@ -81,8 +81,6 @@ public partial class OBD_yeni : Form
 	/// </summary>
 	private ushort[,] Ariza_Kodlari = new ushort[8, 128];
 
-	private IContainer components = null;
-
 	public OBD_yeni()
 	{
 		InitializeComponent();
