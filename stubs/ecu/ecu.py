@@ -89,6 +89,9 @@ class ECU:
         self.versiyon = secenekler.version
         self.cevapsiz = secenekler.no_answer
         self.hazirlik = secenekler.readiness
+        # Requests whose answers carry a wrong sum, and 0x81 polls answered 190 before the rows.
+        self.bozuk_toplam = set(secenekler.bad_sum)
+        self.hazir_degil = secenekler.not_ready
         # Codes per type, then per unit, in the order given.
         self.kodlar = {3: {}, 7: {}, 10: {}}
         for tip, liste in ((3, secenekler.stored), (7, secenekler.pending),
@@ -273,7 +276,7 @@ class ECU:
         self.yaz(cerceve + [toplam >> 8, toplam & 0xFF])
 
     def istek_7C(self):
-        toplam = sum(self.ayarlar)
+        toplam = sum(self.ayarlar) + (0x7C in self.bozuk_toplam)
         log("7C settings read -> %s" % " ".join(str(x) for x in self.ayarlar))
         self.yaz(self.ayarlar + [toplam >> 8, toplam & 0xFF])
 
@@ -291,7 +294,7 @@ class ECU:
 
     def istek_84(self):
         veri = self.harita + [self.harita_baslangic, self.harita_adim]
-        toplam = sum(veri)
+        toplam = sum(veri) + (0x84 in self.bozuk_toplam)
         log("84 map read -> %s start=%d step=%d" % (self.harita, self.harita_baslangic,
                                                     self.harita_adim))
         self.yaz(veri + [toplam >> 8, toplam & 0xFF])
@@ -306,6 +309,7 @@ class ECU:
         self.harita = list(gelen[317:333])
         self.harita_baslangic = gelen[333]
         self.harita_adim = gelen[334]
+        log("83 table " + " ".join(str(x) for x in gelen[:317]))
         log("83 map write accepted -> %s start=%d step=%d" % (self.harita,
                                                               self.harita_baslangic,
                                                               self.harita_adim))
@@ -327,13 +331,13 @@ class ECU:
             self.yaz([190])
             return
         self.hazir_sorgu += 1
-        if self.hazir_sorgu == 1:
+        if self.hazir_sorgu <= self.hazir_degil:
             log("81 code poll: not ready -> 190")
             self.yaz([190])
             return
         satirlar = self.ariza_satirlari(self.hazir_tip)
         duz = [x for satir in satirlar for x in satir]
-        toplam = sum(duz)
+        toplam = sum(duz) + (0x81 in self.bozuk_toplam)
         dolu = sum(1 for s in satirlar if any(s))
         log("81 code poll: type %d (%s), protocol %d -> 170, %d rows used, sum %d"
             % (self.hazir_tip, KOD_TIPI_ADI[self.hazir_tip], self.protokol(), dolu, toplam))
@@ -387,6 +391,10 @@ def main():
                      metavar="UNIT:CODES",
                      help="permanent (service 0A) codes of a unit (ECM, TCM, ABS), e.g. ECM:P0133,U0100")
     ayr.add_argument("--no-answer", action="store_true", help="a dead ECU: never answers")
+    ayr.add_argument("--bad-sum", type=lambda x: int(x, 16), action="append", default=[],
+                     help="7C, 84 or 81: that answer carries a wrong sum (repeatable)")
+    ayr.add_argument("--not-ready", type=int, default=1,
+                     help="0x81 polls answered 190 (not ready) before the rows (default 1)")
     secenekler = ayr.parse_args()
 
     link = secenekler.link

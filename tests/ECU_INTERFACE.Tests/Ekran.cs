@@ -20,6 +20,16 @@ namespace ECU_INTERFACE.Tests
         static int sayac;
         readonly Process islem;
         public readonly string Link;
+        readonly System.Collections.Generic.List<string> kayit = new System.Collections.Generic.List<string>();
+
+        /// <summary>
+        /// The stand-in's log lines that start with the given text ("7C", "83 table", ...).
+        /// </summary>
+        public string[] Kayitlar(string baslangic)
+        {
+            System.Threading.Thread.Sleep(50);
+            lock (kayit) return kayit.Where(k => k.StartsWith("ecu: " + baslangic)).ToArray();
+        }
 
         public Ecu(string secenekler = "")
         {
@@ -31,7 +41,10 @@ namespace ECU_INTERFACE.Tests
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
+                RedirectStandardError = true,
             });
+            islem.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (kayit) kayit.Add(e.Data); };
+            islem.BeginErrorReadLine();
             Assert.StartsWith("ready", islem.StandardOutput.ReadLine());
             Baglan(Link);
         }
@@ -61,6 +74,16 @@ namespace ECU_INTERFACE.Tests
         public static T Bul<T>(Control ust, string isim) where T : Control
         {
             return (T)ust.Controls.Find(isim, true).Single();
+        }
+
+        /// <summary>
+        /// A private member of a screen, read or called as the screen's own code does.
+        /// </summary>
+        public static object Ozel(object nesne, string isim, params object[] parametreler)
+        {
+            const BindingFlags bayraklar = BindingFlags.NonPublic | BindingFlags.Instance;
+            FieldInfo alan = nesne.GetType().GetField(isim, bayraklar);
+            return alan != null ? alan.GetValue(nesne) : nesne.GetType().GetMethod(isim, bayraklar).Invoke(nesne, parametreler);
         }
 
         public static void Bekle(int ms)
