@@ -4,7 +4,7 @@
 #
 #   python3 stubs/ecu/ecu.py --link PATH [--version N] [--mask M] [--protocol P]
 #       [--readiness A,B,C] [--stored UNIT:CODE,CODE...] [--pending UNIT:CODE,...]
-#       [--permanent UNIT:CODE,...] [--no-answer]
+#       [--permanent UNIT:CODE,...] [--no-answer] [--bad-sum 7C|84|81] [--not-ready N]
 #
 # UNIT is ECM, TCM or ABS; a CODE is written as P0133, C1234, B0001, U0100. It prints
 # "ready PATH" once it listens, logs one line per request on stderr, and serves until SIGTERM or
