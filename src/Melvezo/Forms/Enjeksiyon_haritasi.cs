@@ -18,6 +18,7 @@ namespace Melvezo.Forms
         private Bitmap harita;
         private Brush hrt_brsh = new SolidBrush(Color.Blue);
         private Brush cizgi_brsh = new SolidBrush(Color.Red);
+        private Font deger_fontu = new Font("Arial ", 12f, FontStyle.Bold);
         private Graphics gr;
         /// <summary>
         /// The 16 curve points, each a multiplier in hundredths (100 = 1.00). The drawn range is
@@ -576,6 +577,7 @@ namespace Melvezo.Forms
             }
             this.gr.DrawLine(pen, (float) 6f, (float) (265.0 - ((this.carpanlar[0] - 70) * 3.8)), (float) 61f, (float) (265.0 - ((this.carpanlar[1] - 70) * 3.8)));
             this.gr.DrawLine(pen, (float) 883f, (float) (265.0 - ((this.carpanlar[14] - 70) * 3.8)), (float) 938f, (float) (265.0 - ((this.carpanlar[15] - 70) * 3.8)));
+            pen.Dispose();
         }
 
         /// <summary>
@@ -590,6 +592,7 @@ namespace Melvezo.Forms
                 float num = (float) ((265.0 - ((this.carpanlar[0] - 70) * 3.8)) - 8.0);
                 this.gr.FillEllipse(Brushes.White, (float) -2f, num, (float) 0x10, (float) 0x10);
                 this.gr.DrawEllipse(pen, (float) -2f, num, (float) 0x10, (float) 0x10);
+                pen.Dispose();
             }
             if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
             {
@@ -597,6 +600,7 @@ namespace Melvezo.Forms
                 float num2 = (float) ((265.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8)) - 8.0);
                 this.gr.FillEllipse(Brushes.White, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
                 this.gr.DrawEllipse(pen2, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
+                pen2.Dispose();
             }
             if (this.islem_goren_carpan_index == 15)
             {
@@ -604,6 +608,7 @@ namespace Melvezo.Forms
                 float num3 = (float) ((265.0 - ((this.carpanlar[15] - 70) * 3.8)) - 8.0);
                 this.gr.FillEllipse(Brushes.White, (float) 929f, num3, (float) 0x10, (float) 0x10);
                 this.gr.DrawEllipse(pen3, (float) 929f, num3, (float) 0x10, (float) 0x10);
+                pen3.Dispose();
             }
         }
 
@@ -629,6 +634,7 @@ namespace Melvezo.Forms
             }
             Pen pen = new Pen(this.cizgi_brsh, 3f);
             this.gr.DrawLine(pen, num, 0, num, 300);
+            pen.Dispose();
         }
 
         private void ref_degerlerini_grafige_yaz()
@@ -645,7 +651,7 @@ namespace Melvezo.Forms
                 }
                 this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
                 // Multipliers are in hundredths, so 100 shows as "1.00".
-                this.gr.DrawString((((float) this.carpanlar[0]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y);
+                this.gr.DrawString((((float) this.carpanlar[0]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y);
             }
             if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
             {
@@ -657,7 +663,7 @@ namespace Melvezo.Forms
                     y2 = 0;
                 }
                 this.gr.FillRectangle(Brushes.Black, x, y2, 0x2b, 20);
-                this.gr.DrawString((((float) this.carpanlar[this.islem_goren_carpan_index]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y2);
+                this.gr.DrawString((((float) this.carpanlar[this.islem_goren_carpan_index]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y2);
             }
             if (this.islem_goren_carpan_index == 15)
             {
@@ -669,7 +675,7 @@ namespace Melvezo.Forms
                     y = 0;
                 }
                 this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
-                this.gr.DrawString((((float) this.carpanlar[15]) / 100f).ToString("0.00"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) x, (float) y);
+                this.gr.DrawString((((float) this.carpanlar[15]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y);
             }
         }
 
@@ -696,11 +702,11 @@ namespace Melvezo.Forms
             // the box.
             if (this.benzin_enj_ms < 100)
             {
-                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) (num + 6), (float) 0xf6);
+                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, (float) (num + 6), (float) 0xf6);
             }
             else
             {
-                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), new Font("Arial ", 12f, FontStyle.Bold), Brushes.White, (float) num, (float) 0xf6);
+                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, (float) num, (float) 0xf6);
             }
         }
 
@@ -711,10 +717,13 @@ namespace Melvezo.Forms
         private void tum_grafigi_hazirla()
         {
             // A fresh 945 x 266 bitmap is made on every redraw. The grid is written by SetPixel
-            // before gr is opened on it, and gr is replaced each time.
+            // before gr is opened on it, and the previous gr and bitmap are disposed once replaced.
+            this.gr?.Dispose();
+            Bitmap onceki_harita = this.harita;
             this.harita = new Bitmap(0x3b1, 0x10a);
             this.harita_grid_dose();
             this.pictureBox1.Image = this.harita;
+            onceki_harita?.Dispose();
             this.gr = Graphics.FromImage(this.pictureBox1.Image);
             this.gr.SmoothingMode = SmoothingMode.HighQuality;
             this.referans_yuvarlaklarini_ciz();

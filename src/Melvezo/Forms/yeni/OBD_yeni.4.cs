@@ -253,10 +253,10 @@ namespace Melvezo.Forms.yeni
 
         }
         /// <summary>
-        /// Shows at most one marker for the value being queried. 0 hides all of them. Numbers 1 to
-        /// 5 show the box with the same number. From 6 to 14 the box shown is one past the number,
-        /// so 6 shows box 7 and 14 shows box 15. Any number outside 0 to 14 leaves every box as it
-        /// was.
+        /// Shows the marker of the value being queried. 0 hides all of them. Numbers 1 to 5 show the
+        /// box with the same number, and 3, the fuel system status of both banks, also shows box 6
+        /// beside box 3. From 6 to 14 the box shown is one past the number, so 6 shows box 7 and 14
+        /// shows box 15. Any number outside 0 to 14 leaves every box as it was.
         /// </summary>
         private void sorgulana_pid_picture_boxlari_guncelle(int picturbox_num)
         {
