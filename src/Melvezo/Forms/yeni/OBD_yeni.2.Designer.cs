@@ -1,3 +1,0 @@
-namespace Melvezo.Forms.yeni
-{
-}
