@@ -14,9 +14,9 @@ public partial class OBD_yeni : Form
 	/// </summary>
 	private void Canbus_bu_ECU_ID_icin_ariza_kodlarını_bul_ve_arizalar_dizisine_yaz(uint ECU_ID, int ariza_kodlari_dizisindeki_pozisyonu)
 	{
-		int num = 0;
-		byte[] array = new byte[256];
-		int num2 = 0;
+		int kalan_bayt = 0;
+		byte[] tampon = new byte[256];
+		int tampon_uzunlugu = 0;
 		for (int i = 0; i < 32; i++)
 		{
 			if (Read_DTCs_Gelen_mesajlar[i, 9] != 1 || Read_DTCs_Gelen_mesajlar[i, 8] != ECU_ID)
@@ -25,7 +25,7 @@ public partial class OBD_yeni : Form
 			}
 			// The frame type is the upper nibble of byte 0, as in ISO 15765-2: 0 is a single
 			// frame, 1 a first frame and 2 a consecutive frame.
-			if (0 == (byte)(Read_DTCs_Gelen_mesajlar[i, 0] >> 4))
+			if ((Read_DTCs_Gelen_mesajlar[i, 0] >> 4) == 0)
 			{
 				// 67, 71 and 74 are the positive responses to OBD modes 03, 07 and 0A, each the
 				// request plus 0x40. Byte 2 is the code count, and a single frame is decoded only
@@ -36,61 +36,61 @@ public partial class OBD_yeni : Form
 					{
 						// Codes are big-endian from two bytes and go from column 3 on. Column 2
 						// holds the count.
-						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3] = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
+						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3] = (ushort)((Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
 						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2] = 1;
 					}
 					if (Read_DTCs_Gelen_mesajlar[i, 2] == 2)
 					{
-						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3] = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
-						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 4] = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 5] << 8) + Read_DTCs_Gelen_mesajlar[i, 6]);
+						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3] = (ushort)((Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
+						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 4] = (ushort)((Read_DTCs_Gelen_mesajlar[i, 5] << 8) + Read_DTCs_Gelen_mesajlar[i, 6]);
 						Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2] = 2;
 					}
 				}
 				continue;
 			}
-			if (1 == (byte)(Read_DTCs_Gelen_mesajlar[i, 0] >> 4))
+			if ((Read_DTCs_Gelen_mesajlar[i, 0] >> 4) == 1)
 			{
 				if (Read_DTCs_Gelen_mesajlar[i, 2] == 67 || Read_DTCs_Gelen_mesajlar[i, 2] == 71 || Read_DTCs_Gelen_mesajlar[i, 2] == 74)
 				{
 					// A first frame carries 4 code bytes (bytes 4-7), and byte 3 is the code count
-					// at two bytes per code. So num is how many bytes are still to come. Example:
-					// 6 codes give 12 - 4 = 8 bytes left.
-					num = Read_DTCs_Gelen_mesajlar[i, 3] * 2 - 4;
+					// at two bytes per code. So kalan_bayt is how many bytes are still to come.
+					// Example: 6 codes give 12 - 4 = 8 bytes left.
+					kalan_bayt = Read_DTCs_Gelen_mesajlar[i, 3] * 2 - 4;
 				}
-				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 4];
-				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 5];
-				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 6];
-				array[num2++] = Read_DTCs_Gelen_mesajlar[i, 7];
+				tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 4];
+				tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 5];
+				tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 6];
+				tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 7];
 				continue;
 			}
 			// While more than 7 bytes remain, each consecutive frame adds all 7 of its data bytes.
 			// Continuing the example, 8 drops to 1 after the first consecutive frame.
-			if (num > 7)
+			if (kalan_bayt > 7)
 			{
-				if ((byte)(Read_DTCs_Gelen_mesajlar[i, 0] >> 4) == 2)
+				if ((Read_DTCs_Gelen_mesajlar[i, 0] >> 4) == 2)
 				{
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 1];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 2];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 3];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 4];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 5];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 6];
-					array[num2++] = Read_DTCs_Gelen_mesajlar[i, 7];
-					num -= 7;
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 1];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 2];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 3];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 4];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 5];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 6];
+					tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, 7];
+					kalan_bayt -= 7;
 				}
 				continue;
 			}
 			// With 7 or fewer bytes left, the rest is taken from byte 1 onward, and the whole
 			// buffer becomes the code list at two bytes per code. In the example the next frame
 			// adds 1 byte, giving 12 bytes and 6 codes.
-			for (byte b2 = 0; b2 < num; b2++)
+			for (byte k = 0; k < kalan_bayt; k++)
 			{
-				array[num2++] = Read_DTCs_Gelen_mesajlar[i, b2 + 1];
+				tampon[tampon_uzunlugu++] = Read_DTCs_Gelen_mesajlar[i, k + 1];
 			}
-			Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2] = (ushort)(num2 / 2);
+			Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2] = (ushort)(tampon_uzunlugu / 2);
 			for (int j = 0; j < Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2]; j++)
 			{
-				Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3 + j] = (ushort)((ushort)(array[j * 2] << 8) + array[j * 2 + 1]);
+				Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 3 + j] = (ushort)((tampon[j * 2] << 8) + tampon[j * 2 + 1]);
 			}
 		}
 	}
@@ -102,32 +102,32 @@ public partial class OBD_yeni : Form
 	{
 		// Codes start at column 3, because columns 0-2 hold the in-use flag, the ECU ID and the
 		// count.
-		ushort num = 3;
-		ushort num2 = 0;
+		ushort sutun = 3;
+		ushort kod = 0;
 		for (int i = 0; i < 32; i++)
 		{
 			// A K-Line response has the service byte at 0 and up to three codes in bytes 1-6. A
 			// zero code is padding and is skipped.
 			if (Read_DTCs_Gelen_mesajlar[i, 9] == 1 && Read_DTCs_Gelen_mesajlar[i, 8] == ECU_ID && (Read_DTCs_Gelen_mesajlar[i, 0] == 67 || Read_DTCs_Gelen_mesajlar[i, 0] == 71 || Read_DTCs_Gelen_mesajlar[i, 0] == 74))
 			{
-				num2 = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 1] << 8) + Read_DTCs_Gelen_mesajlar[i, 2]);
-				if (num2 > 0)
+				kod = (ushort)((Read_DTCs_Gelen_mesajlar[i, 1] << 8) + Read_DTCs_Gelen_mesajlar[i, 2]);
+				if (kod > 0)
 				{
-					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, num++] = num2;
+					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, sutun++] = kod;
 					// The count accumulates across messages, so it must start at zero. The
 					// extraction routine clears the table before collecting.
 					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2]++;
 				}
-				num2 = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
-				if (num2 > 0)
+				kod = (ushort)((Read_DTCs_Gelen_mesajlar[i, 3] << 8) + Read_DTCs_Gelen_mesajlar[i, 4]);
+				if (kod > 0)
 				{
-					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, num++] = num2;
+					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, sutun++] = kod;
 					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2]++;
 				}
-				num2 = (ushort)((ushort)(Read_DTCs_Gelen_mesajlar[i, 5] << 8) + Read_DTCs_Gelen_mesajlar[i, 6]);
-				if (num2 > 0)
+				kod = (ushort)((Read_DTCs_Gelen_mesajlar[i, 5] << 8) + Read_DTCs_Gelen_mesajlar[i, 6]);
+				if (kod > 0)
 				{
-					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, num++] = num2;
+					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, sutun++] = kod;
 					Ariza_Kodlari[ariza_kodlari_dizisindeki_pozisyonu, 2]++;
 				}
 			}
@@ -156,36 +156,35 @@ public partial class OBD_yeni : Form
 
 	private string Ham_ariza_kodunu_yaziya_dekode_Et(ushort ham_kod)
 	{
-		string text = null;
-		byte b = 0;
+		string kod_yazisi = null;
 		// The top two bits pick the letter, bits 12-13 give a digit 0-3, bits 8-11 one hex digit
 		// and the low byte two more. Example: 0x0133 gives "P0133" and 0xC100 gives "U0100".
-		b = (byte)(ham_kod >> 14);
-		if (b == 0)
+		byte parca = (byte)(ham_kod >> 14);
+		if (parca == 0)
 		{
-			text += "P";
+			kod_yazisi += "P";
 		}
-		if (b == 1)
+		if (parca == 1)
 		{
-			text += "C";
+			kod_yazisi += "C";
 		}
-		if (b == 2)
+		if (parca == 2)
 		{
-			text += "B";
+			kod_yazisi += "B";
 		}
-		if (b == 3)
+		if (parca == 3)
 		{
-			text += "U";
+			kod_yazisi += "U";
 		}
-		b = (byte)(ham_kod >> 12);
-		b &= 3;
-		text += b;
-		b = (byte)(ham_kod >> 8);
-		b &= 0xF;
-		text += b.ToString("X");
-		b = (byte)(ham_kod & 0xFF);
-		text += b.ToString("X2");
-		return text;
+		parca = (byte)(ham_kod >> 12);
+		parca &= 3;
+		kod_yazisi += parca;
+		parca = (byte)(ham_kod >> 8);
+		parca &= 0xF;
+		kod_yazisi += parca.ToString("X");
+		parca = (byte)(ham_kod & 0xFF);
+		kod_yazisi += parca.ToString("X2");
+		return kod_yazisi;
 	}
 
 	private bool Gloabal_Diziyi_İncele____ariza_mesajlarini_ayıkla()
@@ -277,15 +276,15 @@ public partial class OBD_yeni : Form
 
 	private void Ariza_kodlari_dizisi_uzerinde_bekleyen_dtc_sayisini_bul()
 	{
-		int num = 0;
+		int toplam = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
-				num += Ariza_Kodlari[i, 2];
+				toplam += Ariza_Kodlari[i, 2];
 			}
 		}
-		label110.Text = num.ToString();
+		label110.Text = toplam.ToString();
 	}
 
 	private void arac_durumunu_oku()
@@ -327,34 +326,34 @@ public partial class OBD_yeni : Form
 	/// </summary>
 	private void Kaydedilmis_arizalari_ekrana_yaz()
 	{
-		int num = 0;
+		int toplam = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
-				num += Ariza_Kodlari[i, 2];
+				toplam += Ariza_Kodlari[i, 2];
 			}
 		}
-		label105.Text = num.ToString();
-		int num2 = 0;
+		label105.Text = toplam.ToString();
+		int ecu_satiri = 0;
 		Stored_Cevap_aln_ecus_Hucreler.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
 				Stored_Cevap_aln_ecus_Hucreler.Rows.Add(1);
-				// Rows were cleared above, so num2 is the index of the row just added.
-				Stored_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
-				Stored_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
-				Stored_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
-				num2++;
+				// Rows were cleared above, so ecu_satiri is the index of the row just added.
+				Stored_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
+				Stored_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
+				Stored_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
+				ecu_satiri++;
 			}
 		}
 		if (Stored_Cevap_aln_ecus_Hucreler.Rows.Count > 3)
 		{
 			Stored_Cevap_aln_ecus_Hucreler.Columns[2].Width = 213;
 		}
-		int num3 = 0;
+		int kod_satiri = 0;
 		Stored_DTC_Hucreleri.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
@@ -365,11 +364,11 @@ public partial class OBD_yeni : Form
 			for (int j = 0; j < Ariza_Kodlari[i, 2]; j++)
 			{
 				Stored_DTC_Hucreleri.Rows.Add(1);
-				Stored_DTC_Hucreleri.Rows[num3].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
+				Stored_DTC_Hucreleri.Rows[kod_satiri].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
 				// The raw ECU ID is stored here and read back with Convert.ToByte when a row is
 				// selected, so it must stay within 0-255.
-				Stored_DTC_Hucreleri.Rows[num3].Cells[1].Value = Ariza_Kodlari[i, 1];
-				num3++;
+				Stored_DTC_Hucreleri.Rows[kod_satiri].Cells[1].Value = Ariza_Kodlari[i, 1];
+				kod_satiri++;
 			}
 		}
 	}
@@ -436,16 +435,16 @@ public partial class OBD_yeni : Form
 			{
 				label133.Text = "#" + Convert.ToByte(Stored_DTC_Hucreleri.Rows[i].Cells[1].Value).ToString("X2");
 				label106.Text = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Convert.ToByte(Stored_DTC_Hucreleri.Rows[i].Cells[1].Value));
-				string text = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Stored_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
+				string aciklama = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Stored_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
 				// A result of "YOK" means there is no description, so two language strings are
 				// shown instead.
-				if (text == "YOK")
+				if (aciklama == "YOK")
 				{
 					label107.Text = Language_pack.secilen_dile_gore_string_ver(399) + Environment.NewLine + Language_pack.secilen_dile_gore_string_ver(400);
 				}
 				else
 				{
-					label107.Text = text;
+					label107.Text = aciklama;
 				}
 				Buton_Stored_DTC_net_ara.Enabled = true;
 			}
@@ -457,33 +456,33 @@ public partial class OBD_yeni : Form
 	/// </summary>
 	private void Bekleyen_arizalari_ekrana_yaz()
 	{
-		int num = 0;
+		int toplam = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
-				num += Ariza_Kodlari[i, 2];
+				toplam += Ariza_Kodlari[i, 2];
 			}
 		}
-		label114.Text = num.ToString();
-		int num2 = 0;
+		label114.Text = toplam.ToString();
+		int ecu_satiri = 0;
 		Pending_Cevap_aln_ecus_Hucreler.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
 				Pending_Cevap_aln_ecus_Hucreler.Rows.Add(1);
-				Pending_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
-				Pending_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
-				Pending_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
-				num2++;
+				Pending_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
+				Pending_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
+				Pending_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
+				ecu_satiri++;
 			}
 		}
 		if (Pending_Cevap_aln_ecus_Hucreler.Rows.Count > 3)
 		{
 			Pending_Cevap_aln_ecus_Hucreler.Columns[2].Width = 213;
 		}
-		int num3 = 0;
+		int kod_satiri = 0;
 		Pending_DTC_Hucreleri.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
@@ -494,9 +493,9 @@ public partial class OBD_yeni : Form
 			for (int j = 0; j < Ariza_Kodlari[i, 2]; j++)
 			{
 				Pending_DTC_Hucreleri.Rows.Add(1);
-				Pending_DTC_Hucreleri.Rows[num3].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
-				Pending_DTC_Hucreleri.Rows[num3].Cells[1].Value = Ariza_Kodlari[i, 1];
-				num3++;
+				Pending_DTC_Hucreleri.Rows[kod_satiri].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
+				Pending_DTC_Hucreleri.Rows[kod_satiri].Cells[1].Value = Ariza_Kodlari[i, 1];
+				kod_satiri++;
 			}
 		}
 	}
@@ -556,14 +555,14 @@ public partial class OBD_yeni : Form
 			{
 				label112.Text = "#" + Convert.ToByte(Pending_DTC_Hucreleri.Rows[i].Cells[1].Value).ToString("X2");
 				label134.Text = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Convert.ToByte(Pending_DTC_Hucreleri.Rows[i].Cells[1].Value));
-				string text = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Pending_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
-				if (text == "YOK")
+				string aciklama = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Pending_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
+				if (aciklama == "YOK")
 				{
 					label117.Text = Language_pack.secilen_dile_gore_string_ver(399) + Environment.NewLine + Language_pack.secilen_dile_gore_string_ver(400);
 				}
 				else
 				{
-					label117.Text = text;
+					label117.Text = aciklama;
 				}
 				Buton_Pending_DTC_net_ara.Enabled = true;
 			}
@@ -575,33 +574,33 @@ public partial class OBD_yeni : Form
 	/// </summary>
 	private void Sürekli_arizalari_ekrana_yaz()
 	{
-		int num = 0;
+		int toplam = 0;
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
-				num += Ariza_Kodlari[i, 2];
+				toplam += Ariza_Kodlari[i, 2];
 			}
 		}
-		label123.Text = num.ToString();
-		int num2 = 0;
+		label123.Text = toplam.ToString();
+		int ecu_satiri = 0;
 		Permanted_Cevap_aln_ecus_Hucreler.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
 			if (Ariza_Kodlari[i, 0] == 1)
 			{
 				Permanted_Cevap_aln_ecus_Hucreler.Rows.Add(1);
-				Permanted_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
-				Permanted_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
-				Permanted_Cevap_aln_ecus_Hucreler.Rows[num2].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
-				num2++;
+				Permanted_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[0].Value = "#" + Ariza_Kodlari[i, 1].ToString("X2");
+				Permanted_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Ariza_Kodlari[i, 1]);
+				Permanted_Cevap_aln_ecus_Hucreler.Rows[ecu_satiri].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(Ariza_Kodlari[i, 1]);
+				ecu_satiri++;
 			}
 		}
 		if (Permanted_Cevap_aln_ecus_Hucreler.Rows.Count > 3)
 		{
 			Permanted_Cevap_aln_ecus_Hucreler.Columns[2].Width = 213;
 		}
-		int num3 = 0;
+		int kod_satiri = 0;
 		Permanted_DTC_Hucreleri.Rows.Clear();
 		for (int i = 0; i < 8; i++)
 		{
@@ -612,9 +611,9 @@ public partial class OBD_yeni : Form
 			for (int j = 0; j < Ariza_Kodlari[i, 2]; j++)
 			{
 				Permanted_DTC_Hucreleri.Rows.Add(1);
-				Permanted_DTC_Hucreleri.Rows[num3].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
-				Permanted_DTC_Hucreleri.Rows[num3].Cells[1].Value = Ariza_Kodlari[i, 1];
-				num3++;
+				Permanted_DTC_Hucreleri.Rows[kod_satiri].Cells[0].Value = Ham_ariza_kodunu_yaziya_dekode_Et(Ariza_Kodlari[i, 3 + j]);
+				Permanted_DTC_Hucreleri.Rows[kod_satiri].Cells[1].Value = Ariza_Kodlari[i, 1];
+				kod_satiri++;
 			}
 		}
 	}
@@ -674,14 +673,14 @@ public partial class OBD_yeni : Form
 			{
 				label121.Text = "#" + Convert.ToByte(Permanted_DTC_Hucreleri.Rows[i].Cells[1].Value).ToString("X2");
 				label135.Text = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(Convert.ToByte(Permanted_DTC_Hucreleri.Rows[i].Cells[1].Value));
-				string text = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Permanted_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
-				if (text == "YOK")
+				string aciklama = DTC_Acikla.DTC_kodu_stringine_gore_aciklama_stringi_ver(Permanted_DTC_Hucreleri.Rows[i].Cells[0].Value.ToString());
+				if (aciklama == "YOK")
 				{
 					label126.Text = Language_pack.secilen_dile_gore_string_ver(399) + Environment.NewLine + Language_pack.secilen_dile_gore_string_ver(400);
 				}
 				else
 				{
-					label126.Text = text;
+					label126.Text = aciklama;
 				}
 				Buton_Permanted_DTC_net_ara.Enabled = true;
 			}

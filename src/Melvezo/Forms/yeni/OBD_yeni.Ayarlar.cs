@@ -340,19 +340,19 @@ namespace Melvezo.Forms.yeni
                         comboBox2.SelectedIndex = gelen[14];
                         // Stored in steps of 5: byte 12 shows 60. Writing divides by 5 and drops
                         // any remainder.
-                        numericUpDown1.Value = (Decimal)(gelen[15] * 5);
+                        numericUpDown1.Value = gelen[15] * 5;
                         checkBox19.Checked = System.Convert.ToBoolean(gelen[16]);
                         checkBox3.Checked = System.Convert.ToBoolean(gelen[17]);
                         comboBox4.SelectedIndex = gelen[18];
                         // 0.78125 is 100/128, the inverse of the 1.28 used when writing. Byte 64
                         // shows 50, and 50 × 1.28 gives 64 again.
                         numericUpDown5.Value = (Decimal)(gelen[19] * 0.78125);
-                        numericUpDown6.Value = (Decimal)(gelen[20] * 100);
+                        numericUpDown6.Value = gelen[20] * 100;
                         checkBox20.Checked = System.Convert.ToBoolean(gelen[21]);
                         // One decimal place: byte 25 shows 2.5.
                         numericUpDown2.Value = (Decimal)(gelen[22]) / 10;
                         // Offset of 40: byte 60 shows 20, and byte 0 shows −40.
-                        numericUpDown3.Value = (Decimal)(gelen[23] - 40);
+                        numericUpDown3.Value = gelen[23] - 40;
                         checkBox18.Checked = System.Convert.ToBoolean(gelen[24]);
                         checkBox2.Checked = System.Convert.ToBoolean(gelen[25]);
                         comboBox3.SelectedIndex = gelen[26];
@@ -362,12 +362,12 @@ namespace Melvezo.Forms.yeni
                         numericUpDown4.Value = (Decimal)((gelen[28] - 100) * 0.78125);
                         numericUpDown7.Value = (Decimal)((gelen[29] - 100) * 0.78125);
                         numericUpDown10.Value = (Decimal)(gelen[30] * 0.78125);
-                        numericUpDown11.Value = (Decimal)(gelen[31]);
+                        numericUpDown11.Value = gelen[31];
                         // Bank byte. A set bit puts that cylinder on bank 2, a clear bit on bank
                         // 1. For example, 0x05 puts cylinders 1 and 3 on bank 2.
-                        Byte tempy = gelen[32];
+                        Byte bank_secimi = gelen[32];
 
-                        if (IsBitSet(tempy, 0))
+                        if (IsBitSet(bank_secimi, 0))
                         {
                             numericUpDown_bank_sec_sil_1.Value = 2;
                         }
@@ -376,7 +376,7 @@ namespace Melvezo.Forms.yeni
                             numericUpDown_bank_sec_sil_1.Value = 1;
                         }
 
-                        if (IsBitSet(tempy, 1))
+                        if (IsBitSet(bank_secimi, 1))
                         {
                             numericUpDown_bank_sec_sil_2.Value = 2;
                         }
@@ -385,7 +385,7 @@ namespace Melvezo.Forms.yeni
                             numericUpDown_bank_sec_sil_2.Value = 1;
                         }
 
-                        if (IsBitSet(tempy, 2))
+                        if (IsBitSet(bank_secimi, 2))
                         {
                             numericUpDown_bank_sec_sil_3.Value = 2;
                         }
@@ -394,7 +394,7 @@ namespace Melvezo.Forms.yeni
                             numericUpDown_bank_sec_sil_3.Value = 1;
                         }
 
-                        if (IsBitSet(tempy, 3))
+                        if (IsBitSet(bank_secimi, 3))
                         {
                             numericUpDown_bank_sec_sil_4.Value = 2;
                         }
@@ -405,7 +405,7 @@ namespace Melvezo.Forms.yeni
 
                         if (Program.Global_ECU_Version % 10 == 8)
                         {
-                            if (IsBitSet(tempy, 4))
+                            if (IsBitSet(bank_secimi, 4))
                             {
                                 numericUpDown_bank_sec_sil_5.Value = 2;
                             }
@@ -414,7 +414,7 @@ namespace Melvezo.Forms.yeni
                                 numericUpDown_bank_sec_sil_5.Value = 1;
                             }
 
-                            if (IsBitSet(tempy, 5))
+                            if (IsBitSet(bank_secimi, 5))
                             {
                                 numericUpDown_bank_sec_sil_6.Value = 2;
                             }
@@ -423,7 +423,7 @@ namespace Melvezo.Forms.yeni
                                 numericUpDown_bank_sec_sil_6.Value = 1;
                             }
 
-                            if (IsBitSet(tempy, 6))
+                            if (IsBitSet(bank_secimi, 6))
                             {
                                 numericUpDown_bank_sec_sil_7.Value = 2;
                             }
@@ -432,7 +432,7 @@ namespace Melvezo.Forms.yeni
                                 numericUpDown_bank_sec_sil_7.Value = 1;
                             }
 
-                            if (IsBitSet(tempy, 7))
+                            if (IsBitSet(bank_secimi, 7))
                             {
                                 numericUpDown_bank_sec_sil_8.Value = 2;
                             }
@@ -518,48 +518,48 @@ namespace Melvezo.Forms.yeni
             giden[31] = (byte)(numericUpDown11.Value);
             // All eight bits are taken from the controls. A four-cylinder screen keeps cylinders
             // 5–8 at bank 1, so bits 4–7 stay clear.
-            Byte tempy = 0;
+            Byte bank_secimi = 0;
             if (numericUpDown_bank_sec_sil_1.Value == 2)
             {
-                tempy = SetBit(tempy, 0);
+                bank_secimi = SetBit(bank_secimi, 0);
             }
 
             if (numericUpDown_bank_sec_sil_2.Value == 2)
             {
-                tempy = SetBit(tempy, 1);
+                bank_secimi = SetBit(bank_secimi, 1);
             }
 
             if (numericUpDown_bank_sec_sil_3.Value == 2)
             {
-                tempy = SetBit(tempy, 2);
+                bank_secimi = SetBit(bank_secimi, 2);
             }
 
             if (numericUpDown_bank_sec_sil_4.Value == 2)
             {
-                tempy = SetBit(tempy, 3);
+                bank_secimi = SetBit(bank_secimi, 3);
             }
 
             if (numericUpDown_bank_sec_sil_5.Value == 2)
             {
-                tempy = SetBit(tempy, 4);
+                bank_secimi = SetBit(bank_secimi, 4);
             }
 
             if (numericUpDown_bank_sec_sil_6.Value == 2)
             {
-                tempy = SetBit(tempy, 5);
+                bank_secimi = SetBit(bank_secimi, 5);
             }
 
             if (numericUpDown_bank_sec_sil_7.Value == 2)
             {
-                tempy = SetBit(tempy, 6);
+                bank_secimi = SetBit(bank_secimi, 6);
             }
 
             if (numericUpDown_bank_sec_sil_8.Value == 2)
             {
-                tempy = SetBit(tempy, 7);
+                bank_secimi = SetBit(bank_secimi, 7);
             }
 
-            giden[32] = tempy;
+            giden[32] = bank_secimi;
             try
             {
                 if (veri_iletisim.port_ac())

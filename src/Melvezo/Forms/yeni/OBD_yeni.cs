@@ -189,7 +189,7 @@ public partial class OBD_yeni : Form
 				// 65, 1 header and data starts at byte 3; otherwise data starts at byte 2. Bit
 				// 0x80 of the first data byte lights the lamp if any one answering unit has it
 				// set.
-				if (Read_DTCs_Gelen_mesajlar[i, 0] == 6 && Read_DTCs_Gelen_mesajlar[i, 1] == 65 && Read_DTCs_Gelen_mesajlar[i, 2] == 1 && (Read_DTCs_Gelen_mesajlar[i, 3] & 0x80u) > 0)
+				if (Read_DTCs_Gelen_mesajlar[i, 0] == 6 && Read_DTCs_Gelen_mesajlar[i, 1] == 65 && Read_DTCs_Gelen_mesajlar[i, 2] == 1 && (Read_DTCs_Gelen_mesajlar[i, 3] & 0x80) > 0)
 				{
 					pictureBox_MIL.Image = pictureBox_MIL_ON.Image;
 					pictureBox18.Image = pictureBox_MIL_ON.Image;
@@ -203,7 +203,7 @@ public partial class OBD_yeni : Form
 		{
 			for (int j = 0; j < 32; j++)
 			{
-				if (Read_DTCs_Gelen_mesajlar[j, 0] == 65 && Read_DTCs_Gelen_mesajlar[j, 1] == 1 && (Read_DTCs_Gelen_mesajlar[j, 2] & 0x80u) > 0)
+				if (Read_DTCs_Gelen_mesajlar[j, 0] == 65 && Read_DTCs_Gelen_mesajlar[j, 1] == 1 && (Read_DTCs_Gelen_mesajlar[j, 2] & 0x80) > 0)
 				{
 					pictureBox_MIL.Image = pictureBox_MIL_ON.Image;
 					pictureBox18.Image = pictureBox_MIL_ON.Image;
@@ -222,7 +222,7 @@ public partial class OBD_yeni : Form
 
 	private void Global_Diziyi_incele____Stored_DTC_toplam_sayi_bul()
 	{
-		int num = 0;
+		int toplam = 0;
 		if (comboBox7.SelectedIndex < 4)
 		{
 			for (int i = 0; i < 32; i++)
@@ -231,7 +231,7 @@ public partial class OBD_yeni : Form
 				{
 					// The low seven bits are summed over every answering unit. For example, 0x83
 					// from one unit and 0x02 from another show 5.
-					num += Read_DTCs_Gelen_mesajlar[i, 3] & 0x7F;
+					toplam += Read_DTCs_Gelen_mesajlar[i, 3] & 0x7F;
 				}
 			}
 		}
@@ -241,17 +241,17 @@ public partial class OBD_yeni : Form
 			{
 				if (Read_DTCs_Gelen_mesajlar[j, 0] == 65 && Read_DTCs_Gelen_mesajlar[j, 1] == 1)
 				{
-					num += Read_DTCs_Gelen_mesajlar[j, 2] & 0x7F;
+					toplam += Read_DTCs_Gelen_mesajlar[j, 2] & 0x7F;
 				}
 			}
 		}
-		label136.Text = num.ToString();
+		label136.Text = toplam.ToString();
 	}
 
 	private void Global_Diziyi_incele____Cevap_veren_eculari_bul()
 	{
-		int num = 0;
-		byte b = 0;
+		int satir = 0;
+		byte ecu_id = 0;
 		Aracta_bulunan_ecular_Hucreler.Rows.Clear();
 		if (comboBox7.SelectedIndex < 4)
 		{
@@ -259,14 +259,14 @@ public partial class OBD_yeni : Form
 			{
 				if (Read_DTCs_Gelen_mesajlar[i, 0] == 6 && Read_DTCs_Gelen_mesajlar[i, 1] == 65 && Read_DTCs_Gelen_mesajlar[i, 2] == 1)
 				{
-					b = Read_DTCs_Gelen_mesajlar[i, 8];
+					ecu_id = Read_DTCs_Gelen_mesajlar[i, 8];
 					// One row is added per matching message, so a unit that answered twice is
 					// listed twice.
 					Aracta_bulunan_ecular_Hucreler.Rows.Add(1);
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[0].Value = "#" + b.ToString("X2");
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(b);
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(b);
-					num++;
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[0].Value = "#" + ecu_id.ToString("X2");
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(ecu_id);
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(ecu_id);
+					satir++;
 				}
 			}
 		}
@@ -276,12 +276,12 @@ public partial class OBD_yeni : Form
 			{
 				if (Read_DTCs_Gelen_mesajlar[j, 0] == 65 && Read_DTCs_Gelen_mesajlar[j, 1] == 1)
 				{
-					b = Read_DTCs_Gelen_mesajlar[j, 8];
+					ecu_id = Read_DTCs_Gelen_mesajlar[j, 8];
 					Aracta_bulunan_ecular_Hucreler.Rows.Add(1);
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[0].Value = "#" + b.ToString("X2");
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(b);
-					Aracta_bulunan_ecular_Hucreler.Rows[num].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(b);
-					num++;
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[0].Value = "#" + ecu_id.ToString("X2");
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[1].Value = ECU_ID_adresinden_3_harf_ecu_kisaltmasi_bul(ecu_id);
+					Aracta_bulunan_ecular_Hucreler.Rows[satir].Cells[2].Value = ECU_ID_adresinden_uzun_ecu_tanimi_bul(ecu_id);
+					satir++;
 				}
 			}
 		}
@@ -295,9 +295,9 @@ public partial class OBD_yeni : Form
 
 	private bool Global_diziyi_incele____readinless_monitor_test_sonuclarini_bul()
 	{
-		byte b = 0;
-		byte b2 = 0;
-		byte b3 = 0;
+		byte ortak_testler = 0;
+		byte desteklenen_testler = 0;
+		byte tamamlanmayan_testler = 0;
 		bool result = false;
 		if (comboBox7.SelectedIndex < 4)
 		{
@@ -307,9 +307,9 @@ public partial class OBD_yeni : Form
 				// several match, the last one wins.
 				if (Read_DTCs_Gelen_mesajlar[i, 0] == 6 && Read_DTCs_Gelen_mesajlar[i, 1] == 65 && Read_DTCs_Gelen_mesajlar[i, 2] == 1 && Read_DTCs_Gelen_mesajlar[i, 8] == obd_stft_sorgusuna_cevap_Veren_ecu_id)
 				{
-					b = Read_DTCs_Gelen_mesajlar[i, 4];
-					b2 = Read_DTCs_Gelen_mesajlar[i, 5];
-					b3 = Read_DTCs_Gelen_mesajlar[i, 6];
+					ortak_testler = Read_DTCs_Gelen_mesajlar[i, 4];
+					desteklenen_testler = Read_DTCs_Gelen_mesajlar[i, 5];
+					tamamlanmayan_testler = Read_DTCs_Gelen_mesajlar[i, 6];
 					result = true;
 				}
 			}
@@ -320,9 +320,9 @@ public partial class OBD_yeni : Form
 			{
 				if (Read_DTCs_Gelen_mesajlar[j, 0] == 65 && Read_DTCs_Gelen_mesajlar[j, 1] == 1 && Read_DTCs_Gelen_mesajlar[j, 8] == obd_stft_sorgusuna_cevap_Veren_ecu_id)
 				{
-					b = Read_DTCs_Gelen_mesajlar[j, 3];
-					b2 = Read_DTCs_Gelen_mesajlar[j, 4];
-					b3 = Read_DTCs_Gelen_mesajlar[j, 5];
+					ortak_testler = Read_DTCs_Gelen_mesajlar[j, 3];
+					desteklenen_testler = Read_DTCs_Gelen_mesajlar[j, 4];
+					tamamlanmayan_testler = Read_DTCs_Gelen_mesajlar[j, 5];
 					result = true;
 				}
 			}
@@ -358,9 +358,9 @@ public partial class OBD_yeni : Form
 		// higher. Rows 3-10 test bits 7 down to 0 of the second byte, paired with the same bit of
 		// the third. A clear first bit gives the empty icon and grey text. Otherwise a set partner
 		// bit gives the no icon and a clear one the ok icon.
-		if (IsBitSet(b, 2))
+		if (IsBitSet(ortak_testler, 2))
 		{
-			if (IsBitSet(b, 6))
+			if (IsBitSet(ortak_testler, 6))
 			{
 				Readiness_Monitor_Hucreler.Rows[0].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -374,9 +374,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[0].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[0].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b, 1))
+		if (IsBitSet(ortak_testler, 1))
 		{
-			if (IsBitSet(b, 5))
+			if (IsBitSet(ortak_testler, 5))
 			{
 				Readiness_Monitor_Hucreler.Rows[1].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -390,9 +390,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[1].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[1].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b, 0))
+		if (IsBitSet(ortak_testler, 0))
 		{
-			if (IsBitSet(b, 4))
+			if (IsBitSet(ortak_testler, 4))
 			{
 				Readiness_Monitor_Hucreler.Rows[2].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -406,9 +406,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[2].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[2].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 7))
+		if (IsBitSet(desteklenen_testler, 7))
 		{
-			if (IsBitSet(b3, 7))
+			if (IsBitSet(tamamlanmayan_testler, 7))
 			{
 				Readiness_Monitor_Hucreler.Rows[3].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -422,9 +422,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[3].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[3].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 6))
+		if (IsBitSet(desteklenen_testler, 6))
 		{
-			if (IsBitSet(b3, 6))
+			if (IsBitSet(tamamlanmayan_testler, 6))
 			{
 				Readiness_Monitor_Hucreler.Rows[4].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -438,9 +438,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[4].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[4].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 5))
+		if (IsBitSet(desteklenen_testler, 5))
 		{
-			if (IsBitSet(b3, 5))
+			if (IsBitSet(tamamlanmayan_testler, 5))
 			{
 				Readiness_Monitor_Hucreler.Rows[5].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -454,9 +454,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[5].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[5].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 4))
+		if (IsBitSet(desteklenen_testler, 4))
 		{
-			if (IsBitSet(b3, 4))
+			if (IsBitSet(tamamlanmayan_testler, 4))
 			{
 				Readiness_Monitor_Hucreler.Rows[6].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -470,9 +470,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[6].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[6].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 3))
+		if (IsBitSet(desteklenen_testler, 3))
 		{
-			if (IsBitSet(b3, 3))
+			if (IsBitSet(tamamlanmayan_testler, 3))
 			{
 				Readiness_Monitor_Hucreler.Rows[7].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -486,9 +486,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[7].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[7].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 2))
+		if (IsBitSet(desteklenen_testler, 2))
 		{
-			if (IsBitSet(b3, 2))
+			if (IsBitSet(tamamlanmayan_testler, 2))
 			{
 				Readiness_Monitor_Hucreler.Rows[8].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -502,9 +502,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[8].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[8].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 1))
+		if (IsBitSet(desteklenen_testler, 1))
 		{
-			if (IsBitSet(b3, 1))
+			if (IsBitSet(tamamlanmayan_testler, 1))
 			{
 				Readiness_Monitor_Hucreler.Rows[9].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -518,9 +518,9 @@ public partial class OBD_yeni : Form
 			Readiness_Monitor_Hucreler.Rows[9].Cells[2].Value = pictureBox__kucuk_bos.Image;
 			Readiness_Monitor_Hucreler.Rows[9].DefaultCellStyle = defaultCellStyle;
 		}
-		if (IsBitSet(b2, 0))
+		if (IsBitSet(desteklenen_testler, 0))
 		{
-			if (IsBitSet(b3, 0))
+			if (IsBitSet(tamamlanmayan_testler, 0))
 			{
 				Readiness_Monitor_Hucreler.Rows[10].Cells[2].Value = pictureBox_kucuk_no.Image;
 			}
@@ -576,8 +576,8 @@ public partial class OBD_yeni : Form
 	private int Ariza_kodlari_okundu_ise_ecudan_al()
 	{
 		byte recData = 0;
-		uint num = 0u;
-		uint num2 = 0u;
+		uint hesaplanan_crc = 0;
+		uint gelen_crc = 0;
 		try
 		{
 			if (veri_iletisim.port_ac())
@@ -599,13 +599,11 @@ public partial class OBD_yeni : Form
 					// is kept as each byte is stored.
 					for (int i = 0; i < 32; i++)
 					{
-						int num3 = 0;
-						while (num3 < 10)
+						for (int j = 0; j < 10; j++)
 						{
 							veri_iletisim.veri_Al(ref recData);
-							num += recData;
-							Read_DTCs_Gelen_mesajlar[i, num3] = recData;
-							num3++;
+							hesaplanan_crc += recData;
+							Read_DTCs_Gelen_mesajlar[i, j] = recData;
 						}
 					}
 					veri_iletisim.veri_Al(ref recData);
@@ -613,12 +611,12 @@ public partial class OBD_yeni : Form
 					// the plain sum of all 320 payload bytes. That sum is at most 320 × 255 =
 					// 81600, so it never wraps. For example, the bytes 0x01, 0x3E, 0x80 give
 					// 81536.
-					num2 = (uint)(recData << 16);
+					gelen_crc = (uint)(recData << 16);
 					veri_iletisim.veri_Al(ref recData);
-					num2 += (uint)recData << 8;
+					gelen_crc += (uint)recData << 8;
 					veri_iletisim.veri_Al(ref recData);
-					num2 += recData;
-					if (num2 == num)
+					gelen_crc += recData;
+					if (gelen_crc == hesaplanan_crc)
 					{
 						return 11;
 					}
@@ -636,12 +634,12 @@ public partial class OBD_yeni : Form
 
 	private bool Ariza_Kodları_Okunma_islemleri(byte ariza_kdou_tipi)
 	{
-		int num = 0;
+		int sonuc = 0;
 		// The timer is stopped and the port closed first, so no parameter traffic mixes into the
 		// fault-code exchange. Every exit restores the cursor, re-asks the parameters and restarts
 		// the timer, so any new return must do the same.
 		timer_iletisim.Enabled = false;
-		base.Cursor = Cursors.WaitCursor;
+		Cursor = Cursors.WaitCursor;
 		veri_iletisim.port_kapat();
 		ms_bekle(150);
 		// Up to three start attempts are made, 150 ms apart, before giving up.
@@ -653,7 +651,7 @@ public partial class OBD_yeni : Form
 				ms_bekle(150);
 				if (!ECU_ya_bilgi_ver_ariza_kodlarini_okumaya_baslasin(ariza_kdou_tipi))
 				{
-					base.Cursor = Cursors.Default;
+					Cursor = Cursors.Default;
 					ms_bekle(33);
 					Tum_parametreleri_Sor();
 					timer_iletisim.Enabled = true;
@@ -667,14 +665,14 @@ public partial class OBD_yeni : Form
 		// counts as failure.
 		for (int i = 0; i < 100; i++)
 		{
-			num = Ariza_kodlari_okundu_ise_ecudan_al();
-			if (num == 11)
+			sonuc = Ariza_kodlari_okundu_ise_ecudan_al();
+			if (sonuc == 11)
 			{
 				break;
 			}
-			if (num == 0 || i == 99)
+			if (sonuc == 0 || i == 99)
 			{
-				base.Cursor = Cursors.Default;
+				Cursor = Cursors.Default;
 				ms_bekle(33);
 				Tum_parametreleri_Sor();
 				timer_iletisim.Enabled = true;
@@ -682,7 +680,7 @@ public partial class OBD_yeni : Form
 			}
 			ms_bekle(100);
 		}
-		base.Cursor = Cursors.Default;
+		Cursor = Cursors.Default;
 		ms_bekle(33);
 		Tum_parametreleri_Sor();
 		timer_iletisim.Enabled = true;
