@@ -24,11 +24,11 @@ namespace Melvezo.Forms
         /// The 16 curve points, each a multiplier in hundredths (100 = 1.00). The drawn range is
         /// 70..140.
         /// </summary>
-        private byte[] carpanlar = new byte[0x10];
+        private byte[] carpanlar = new byte[16];
         /// <summary>
         /// Injection-time breakpoints in tenths, ascending, with index 0 always 0.
         /// </summary>
-        private int[] enjeksiyon_sureleri = new int[0x10];
+        private int[] enjeksiyon_sureleri = new int[16];
         private Timer timer1;
         /// <summary>
         /// Index 0..15 of the point being edited and labelled.
@@ -307,7 +307,7 @@ namespace Melvezo.Forms
             // The map bitmap is 945 x 266, so a click's e.X, e.Y are bitmap coordinates.
             this.pictureBox1.Location = new Point(12, 12);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0x3b1, 0x10a);
+            this.pictureBox1.Size = new Size(945, 266);
             this.pictureBox1.MouseDown += new MouseEventHandler(this.pictureBox1_MouseDown);
             // Label k shows breakpoint k + 1 and sits under point k + 1.
             this.label_hrt_enj_0_ayarli.Location = new Point(57, 281);
@@ -372,12 +372,12 @@ namespace Melvezo.Forms
             this.label_hrt_enj_14_ayarli.TextAlign = ContentAlignment.MiddleCenter;
             // Start (breakpoint 1) and step both go out as one byte each.
             this.numericUpDown1.Location = new Point(12, 305);
-            this.numericUpDown1.Maximum = 0xff;
+            this.numericUpDown1.Maximum = 255;
             this.numericUpDown1.Name = "numericUpDown1";
             this.numericUpDown1.Size = new Size(60, 20);
             this.numericUpDown1.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
             this.numericUpDown2.Location = new Point(78, 305);
-            this.numericUpDown2.Maximum = 0xff;
+            this.numericUpDown2.Maximum = 255;
             this.numericUpDown2.Name = "numericUpDown2";
             this.numericUpDown2.Size = new Size(60, 20);
             this.numericUpDown2.ValueChanged += new EventHandler(this.numericUpDown_ValueChanged);
@@ -449,67 +449,67 @@ namespace Melvezo.Forms
         /// </summary>
         private void harita_enj_sure_hesapla_ve_labellerini_guncelle()
         {
-            int num = (int) this.numericUpDown2.Value;
-            int num2 = (int) this.numericUpDown1.Value;
+            int adim = (int) this.numericUpDown2.Value;
+            int baslangic = (int) this.numericUpDown1.Value;
             // Breakpoint 0 is fixed at 0, so every time from 0 up to breakpoint 15 falls in some
             // segment.
             this.enjeksiyon_sureleri[0] = 0;
-            this.enjeksiyon_sureleri[1] = num2;
+            this.enjeksiyon_sureleri[1] = baslangic;
             // Example with start 20 and step 5: 0, 20, 25, 30, 40, 50, 60, 70, 85, 100, 115, 130,
             // 150, 170, 190, 210.
-            this.enjeksiyon_sureleri[2] = this.enjeksiyon_sureleri[1] + num;
-            this.enjeksiyon_sureleri[3] = this.enjeksiyon_sureleri[2] + num;
-            this.enjeksiyon_sureleri[4] = this.enjeksiyon_sureleri[3] + (num * 2);
-            this.enjeksiyon_sureleri[5] = this.enjeksiyon_sureleri[4] + (num * 2);
-            this.enjeksiyon_sureleri[6] = this.enjeksiyon_sureleri[5] + (num * 2);
-            this.enjeksiyon_sureleri[7] = this.enjeksiyon_sureleri[6] + (num * 2);
-            this.enjeksiyon_sureleri[8] = this.enjeksiyon_sureleri[7] + (num * 3);
-            this.enjeksiyon_sureleri[9] = this.enjeksiyon_sureleri[8] + (num * 3);
-            this.enjeksiyon_sureleri[10] = this.enjeksiyon_sureleri[9] + (num * 3);
-            this.enjeksiyon_sureleri[11] = this.enjeksiyon_sureleri[10] + (num * 3);
-            this.enjeksiyon_sureleri[12] = this.enjeksiyon_sureleri[11] + (num * 4);
-            this.enjeksiyon_sureleri[13] = this.enjeksiyon_sureleri[12] + (num * 4);
-            this.enjeksiyon_sureleri[14] = this.enjeksiyon_sureleri[13] + (num * 4);
-            this.enjeksiyon_sureleri[15] = this.enjeksiyon_sureleri[14] + (num * 4);
+            this.enjeksiyon_sureleri[2] = this.enjeksiyon_sureleri[1] + adim;
+            this.enjeksiyon_sureleri[3] = this.enjeksiyon_sureleri[2] + adim;
+            this.enjeksiyon_sureleri[4] = this.enjeksiyon_sureleri[3] + (adim * 2);
+            this.enjeksiyon_sureleri[5] = this.enjeksiyon_sureleri[4] + (adim * 2);
+            this.enjeksiyon_sureleri[6] = this.enjeksiyon_sureleri[5] + (adim * 2);
+            this.enjeksiyon_sureleri[7] = this.enjeksiyon_sureleri[6] + (adim * 2);
+            this.enjeksiyon_sureleri[8] = this.enjeksiyon_sureleri[7] + (adim * 3);
+            this.enjeksiyon_sureleri[9] = this.enjeksiyon_sureleri[8] + (adim * 3);
+            this.enjeksiyon_sureleri[10] = this.enjeksiyon_sureleri[9] + (adim * 3);
+            this.enjeksiyon_sureleri[11] = this.enjeksiyon_sureleri[10] + (adim * 3);
+            this.enjeksiyon_sureleri[12] = this.enjeksiyon_sureleri[11] + (adim * 4);
+            this.enjeksiyon_sureleri[13] = this.enjeksiyon_sureleri[12] + (adim * 4);
+            this.enjeksiyon_sureleri[14] = this.enjeksiyon_sureleri[13] + (adim * 4);
+            this.enjeksiyon_sureleri[15] = this.enjeksiyon_sureleri[14] + (adim * 4);
             // Breakpoints are held in tenths, and each label shows one decimal (210 shows as
             // "21.0"). Breakpoint 0 has no label.
-            this.label_hrt_enj_0_ayarli.Text = (((double) this.enjeksiyon_sureleri[1]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_1.Text = (((double) this.enjeksiyon_sureleri[2]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_2.Text = (((double) this.enjeksiyon_sureleri[3]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_3.Text = (((double) this.enjeksiyon_sureleri[4]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_4.Text = (((double) this.enjeksiyon_sureleri[5]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_5.Text = (((double) this.enjeksiyon_sureleri[6]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_6.Text = (((double) this.enjeksiyon_sureleri[7]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_7.Text = (((double) this.enjeksiyon_sureleri[8]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_8.Text = (((double) this.enjeksiyon_sureleri[9]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_9.Text = (((double) this.enjeksiyon_sureleri[10]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_10.Text = (((double) this.enjeksiyon_sureleri[11]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_11.Text = (((double) this.enjeksiyon_sureleri[12]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_12.Text = (((double) this.enjeksiyon_sureleri[13]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_13.Text = (((double) this.enjeksiyon_sureleri[14]) / 10.0).ToString("0.0");
-            this.label_hrt_enj_14_ayarli.Text = (((double) this.enjeksiyon_sureleri[15]) / 10.0).ToString("0.0");
+            this.label_hrt_enj_0_ayarli.Text = (this.enjeksiyon_sureleri[1] / 10.0).ToString("0.0");
+            this.label_hrt_enj_1.Text = (this.enjeksiyon_sureleri[2] / 10.0).ToString("0.0");
+            this.label_hrt_enj_2.Text = (this.enjeksiyon_sureleri[3] / 10.0).ToString("0.0");
+            this.label_hrt_enj_3.Text = (this.enjeksiyon_sureleri[4] / 10.0).ToString("0.0");
+            this.label_hrt_enj_4.Text = (this.enjeksiyon_sureleri[5] / 10.0).ToString("0.0");
+            this.label_hrt_enj_5.Text = (this.enjeksiyon_sureleri[6] / 10.0).ToString("0.0");
+            this.label_hrt_enj_6.Text = (this.enjeksiyon_sureleri[7] / 10.0).ToString("0.0");
+            this.label_hrt_enj_7.Text = (this.enjeksiyon_sureleri[8] / 10.0).ToString("0.0");
+            this.label_hrt_enj_8.Text = (this.enjeksiyon_sureleri[9] / 10.0).ToString("0.0");
+            this.label_hrt_enj_9.Text = (this.enjeksiyon_sureleri[10] / 10.0).ToString("0.0");
+            this.label_hrt_enj_10.Text = (this.enjeksiyon_sureleri[11] / 10.0).ToString("0.0");
+            this.label_hrt_enj_11.Text = (this.enjeksiyon_sureleri[12] / 10.0).ToString("0.0");
+            this.label_hrt_enj_12.Text = (this.enjeksiyon_sureleri[13] / 10.0).ToString("0.0");
+            this.label_hrt_enj_13.Text = (this.enjeksiyon_sureleri[14] / 10.0).ToString("0.0");
+            this.label_hrt_enj_14_ayarli.Text = (this.enjeksiyon_sureleri[15] / 10.0).ToString("0.0");
         }
 
         private bool mause_tiklama_ile_nokta_secimi(int x, int y)
         {
-            for (int i = 0; i < 0x10; i++)
+            for (int i = 0; i < 16; i++)
             {
                 // Point i sits at x = i * 63, except the end points, which are pinned to 5 and 939
                 // inside the 945-px bitmap. The y mapping puts multiplier 70 at 266 (bottom) and
                 // 140 at 0, with 3.8 px per unit.
-                int num3 = i * 0x3f;
-                int num2 = (int) (266.0 - ((this.carpanlar[i] - 70) * 3.8));
+                int nokta_x = i * 63;
+                int nokta_y = (int) (266.0 - ((this.carpanlar[i] - 70) * 3.8));
                 if (i == 0)
                 {
-                    num3 = 5;
+                    nokta_x = 5;
                 }
                 if (i == 15)
                 {
-                    num3 = 939;
+                    nokta_x = 939;
                 }
                 // The hit box is 20 x 20 with exclusive bounds. Where boxes overlap, the lowest
                 // index wins.
-                if (((x > (num3 - 10)) && (x < (num3 + 10))) && ((y > (num2 - 10)) && (y < (num2 + 10))))
+                if (((x > (nokta_x - 10)) && (x < (nokta_x + 10))) && ((y > (nokta_y - 10)) && (y < (nokta_y + 10))))
                 {
                     this.islem_goren_carpan_index = i;
                     this.tum_grafigi_hazirla();
@@ -523,9 +523,9 @@ namespace Melvezo.Forms
         {
             // Dashed rows every 38 px (y = 37 .. 265), one per 10 multiplier units, drawn 8 px on
             // and 2 px off.
-            for (int i = 0x25; i < 0x10a; i += 0x26)
+            for (int i = 37; i < 266; i += 38)
             {
-                for (int j = 0; j < 0x3b1; j++)
+                for (int j = 0; j < 945; j++)
                 {
                     if ((j % 10) < 8)
                     {
@@ -533,20 +533,20 @@ namespace Melvezo.Forms
                     }
                 }
             }
-            for (int k = 0; k < 0x3b1; k++)
+            for (int k = 0; k < 945; k++)
             {
                 if ((k % 10) < 8)
                 {
                     // Rows 150 and 152 flank grid row 151 to form a thicker band. Multiplier 100
                     // maps to y = 152.
                     this.harita.SetPixel(k, 150, Color.Gray);
-                    this.harita.SetPixel(k, 0x98, Color.Gray);
+                    this.harita.SetPixel(k, 152, Color.Gray);
                 }
             }
             // Dashed columns at 62 + 63k, one pixel left of each point column.
-            for (int m = 0x3e; m < 0x3b1; m += 0x3f)
+            for (int m = 62; m < 945; m += 63)
             {
-                for (int n = 0; n < 0x10a; n++)
+                for (int n = 0; n < 266; n++)
                 {
                     if ((n % 10) < 8)
                     {
@@ -562,10 +562,10 @@ namespace Melvezo.Forms
             {
                 // The 16-px dots are offset by -9 so they sit around x = i * 63. The end dots use
                 // -2 and 929 to stay within the bitmap.
-                this.gr.FillEllipse(this.hrt_brsh, (float) ((i * 0x3f) - 9), (float) ((266.0 - ((this.carpanlar[i] - 70) * 3.8)) - 9.0), (float) 0x10, (float) 0x10);
+                this.gr.FillEllipse(this.hrt_brsh, (i * 63) - 9, (float) ((266.0 - ((this.carpanlar[i] - 70) * 3.8)) - 9.0), 16, 16);
             }
-            this.gr.FillEllipse(this.hrt_brsh, (float) -2f, (float) ((266.0 - ((this.carpanlar[0] - 70) * 3.8)) - 9.0), (float) 0x10, (float) 0x10);
-            this.gr.FillEllipse(this.hrt_brsh, (float) 929f, ((float) (266.0 - ((this.carpanlar[15] - 70) * 3.8))) - 9f, (float) 0x10, (float) 0x10);
+            this.gr.FillEllipse(this.hrt_brsh, -2f, (float) ((266.0 - ((this.carpanlar[0] - 70) * 3.8)) - 9.0), 16, 16);
+            this.gr.FillEllipse(this.hrt_brsh, 929f, ((float) (266.0 - ((this.carpanlar[15] - 70) * 3.8))) - 9f, 16, 16);
         }
 
         private void ref_yuvarlaklarin_cizgiler_ile_birbirine_bagla()
@@ -573,10 +573,10 @@ namespace Melvezo.Forms
             Pen pen = new Pen(this.hrt_brsh, 4f);
             for (int i = 1; i < 14; i++)
             {
-                this.gr.DrawLine(pen, (float) (i * 0x3f), (float) (265.0 - ((this.carpanlar[i] - 70) * 3.8)), (float) (((i + 1) * 0x3f) - 2), (float) (265.0 - ((this.carpanlar[i + 1] - 70) * 3.8)));
+                this.gr.DrawLine(pen, i * 63, (float) (265.0 - ((this.carpanlar[i] - 70) * 3.8)), ((i + 1) * 63) - 2, (float) (265.0 - ((this.carpanlar[i + 1] - 70) * 3.8)));
             }
-            this.gr.DrawLine(pen, (float) 6f, (float) (265.0 - ((this.carpanlar[0] - 70) * 3.8)), (float) 61f, (float) (265.0 - ((this.carpanlar[1] - 70) * 3.8)));
-            this.gr.DrawLine(pen, (float) 883f, (float) (265.0 - ((this.carpanlar[14] - 70) * 3.8)), (float) 938f, (float) (265.0 - ((this.carpanlar[15] - 70) * 3.8)));
+            this.gr.DrawLine(pen, 6f, (float) (265.0 - ((this.carpanlar[0] - 70) * 3.8)), 61f, (float) (265.0 - ((this.carpanlar[1] - 70) * 3.8)));
+            this.gr.DrawLine(pen, 883f, (float) (265.0 - ((this.carpanlar[14] - 70) * 3.8)), 938f, (float) (265.0 - ((this.carpanlar[15] - 70) * 3.8)));
             pen.Dispose();
         }
 
@@ -589,26 +589,26 @@ namespace Melvezo.Forms
             if (this.islem_goren_carpan_index == 0)
             {
                 Pen pen = new Pen(this.hrt_brsh, 3f);
-                float num = (float) ((265.0 - ((this.carpanlar[0] - 70) * 3.8)) - 8.0);
-                this.gr.FillEllipse(Brushes.White, (float) -2f, num, (float) 0x10, (float) 0x10);
-                this.gr.DrawEllipse(pen, (float) -2f, num, (float) 0x10, (float) 0x10);
+                float y = (float) ((265.0 - ((this.carpanlar[0] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, -2f, y, 16, 16);
+                this.gr.DrawEllipse(pen, -2f, y, 16, 16);
                 pen.Dispose();
             }
             if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
             {
-                Pen pen2 = new Pen(this.hrt_brsh, 3f);
-                float num2 = (float) ((265.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8)) - 8.0);
-                this.gr.FillEllipse(Brushes.White, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
-                this.gr.DrawEllipse(pen2, (float) ((this.islem_goren_carpan_index * 0x3f) - 9), num2, (float) 0x10, (float) 0x10);
-                pen2.Dispose();
+                Pen pen = new Pen(this.hrt_brsh, 3f);
+                float y = (float) ((265.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, (this.islem_goren_carpan_index * 63) - 9, y, 16, 16);
+                this.gr.DrawEllipse(pen, (this.islem_goren_carpan_index * 63) - 9, y, 16, 16);
+                pen.Dispose();
             }
             if (this.islem_goren_carpan_index == 15)
             {
-                Pen pen3 = new Pen(this.hrt_brsh, 3f);
-                float num3 = (float) ((265.0 - ((this.carpanlar[15] - 70) * 3.8)) - 8.0);
-                this.gr.FillEllipse(Brushes.White, (float) 929f, num3, (float) 0x10, (float) 0x10);
-                this.gr.DrawEllipse(pen3, (float) 929f, num3, (float) 0x10, (float) 0x10);
-                pen3.Dispose();
+                Pen pen = new Pen(this.hrt_brsh, 3f);
+                float y = (float) ((265.0 - ((this.carpanlar[15] - 70) * 3.8)) - 8.0);
+                this.gr.FillEllipse(Brushes.White, 929f, y, 16, 16);
+                this.gr.DrawEllipse(pen, 929f, y, 16, 16);
+                pen.Dispose();
             }
         }
 
@@ -620,20 +620,20 @@ namespace Melvezo.Forms
         {
             // The default of 942 puts the line at the right edge when the time is negative or at
             // or past breakpoint 15.
-            int num = 0x3ae;
+            int cizgi_x = 942;
             for (int j = 0; j < 15; j++)
             {
                 if ((this.benzin_enj_ms < this.enjeksiyon_sureleri[j + 1]) && (this.benzin_enj_ms >= this.enjeksiyon_sureleri[j]))
                 {
-                    num = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
+                    cizgi_x = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
                     // Example: breakpoints 30 and 40 with time 35 in segment 3 give 63 * 3 + 5 *
                     // 63 / 10 = 189 + 31 = 220.
-                    num = (num * 0x3f) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
-                    num = (0x3f * j) + num;
+                    cizgi_x = (cizgi_x * 63) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
+                    cizgi_x = (63 * j) + cizgi_x;
                 }
             }
             Pen pen = new Pen(this.cizgi_brsh, 3f);
-            this.gr.DrawLine(pen, num, 0, num, 300);
+            this.gr.DrawLine(pen, cizgi_x, 0, cizgi_x, 300);
             pen.Dispose();
         }
 
@@ -649,64 +649,64 @@ namespace Melvezo.Forms
                 {
                     y = 0;
                 }
-                this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
+                this.gr.FillRectangle(Brushes.Black, x, y, 43, 20);
                 // Multipliers are in hundredths, so 100 shows as "1.00".
-                this.gr.DrawString((((float) this.carpanlar[0]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y);
+                this.gr.DrawString((this.carpanlar[0] / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, x, y);
             }
             if ((this.islem_goren_carpan_index > 0) && (this.islem_goren_carpan_index < 15))
             {
                 // The box is 43 px wide and roughly centered on the point at i * 63.
-                int x = (this.islem_goren_carpan_index * 0x3f) - 0x17;
-                int y2 = (int) (234.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8));
-                if (y2 < 0)
+                int x = (this.islem_goren_carpan_index * 63) - 23;
+                int y = (int) (234.0 - ((this.carpanlar[this.islem_goren_carpan_index] - 70) * 3.8));
+                if (y < 0)
                 {
-                    y2 = 0;
+                    y = 0;
                 }
-                this.gr.FillRectangle(Brushes.Black, x, y2, 0x2b, 20);
-                this.gr.DrawString((((float) this.carpanlar[this.islem_goren_carpan_index]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y2);
+                this.gr.FillRectangle(Brushes.Black, x, y, 43, 20);
+                this.gr.DrawString((this.carpanlar[this.islem_goren_carpan_index] / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, x, y);
             }
             if (this.islem_goren_carpan_index == 15)
             {
                 // 15 * 63 - 46 = 899, so the last box ends at 942, inside the bitmap.
-                int x = (this.islem_goren_carpan_index * 0x3f) - 0x2e;
+                int x = (this.islem_goren_carpan_index * 63) - 46;
                 int y = (int) (234.0 - ((this.carpanlar[15] - 70) * 3.8));
                 if (y < 0)
                 {
                     y = 0;
                 }
-                this.gr.FillRectangle(Brushes.Black, x, y, 0x2b, 20);
-                this.gr.DrawString((((float) this.carpanlar[15]) / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, (float) x, (float) y);
+                this.gr.FillRectangle(Brushes.Black, x, y, 43, 20);
+                this.gr.DrawString((this.carpanlar[15] / 100f).ToString("0.00"), this.deger_fontu, Brushes.White, x, y);
             }
         }
 
         private void enjeksiyon_cizgisinin_verisini_yaz()
         {
-            int num = 0x3ae;
+            int cizgi_x = 942;
             for (int j = 0; j < 15; j++)
             {
                 if ((this.benzin_enj_ms < this.enjeksiyon_sureleri[j + 1]) && (this.benzin_enj_ms >= this.enjeksiyon_sureleri[j]))
                 {
-                    num = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
-                    num = (num * 0x3f) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
-                    num = (0x3f * j) + num;
+                    cizgi_x = this.benzin_enj_ms - this.enjeksiyon_sureleri[j];
+                    cizgi_x = (cizgi_x * 63) / (this.enjeksiyon_sureleri[j + 1] - this.enjeksiyon_sureleri[j]);
+                    cizgi_x = (63 * j) + cizgi_x;
                 }
             }
             // 902 + 43 = 945, so the value box never runs off the right edge.
-            if (num > 0x386)
+            if (cizgi_x > 902)
             {
-                num = 0x386;
+                cizgi_x = 902;
             }
             // 246 + 20 = 266, so the box sits flush with the bottom edge.
-            this.gr.FillRectangle(this.cizgi_brsh, num, 0xf6, 0x2b, 20);
+            this.gr.FillRectangle(this.cizgi_brsh, cizgi_x, 246, 43, 20);
             // Times below 100 (10.0) print shorter text, so it is shifted 6 px to sit centered in
             // the box.
             if (this.benzin_enj_ms < 100)
             {
-                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, (float) (num + 6), (float) 0xf6);
+                this.gr.DrawString((this.benzin_enj_ms / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, cizgi_x + 6, 246);
             }
             else
             {
-                this.gr.DrawString((((float) this.benzin_enj_ms) / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, (float) num, (float) 0xf6);
+                this.gr.DrawString((this.benzin_enj_ms / 10f).ToString("0.0"), this.deger_fontu, Brushes.White, cizgi_x, 246);
             }
         }
 
@@ -720,7 +720,7 @@ namespace Melvezo.Forms
             // before gr is opened on it, and the previous gr and bitmap are disposed once replaced.
             this.gr?.Dispose();
             Bitmap onceki_harita = this.harita;
-            this.harita = new Bitmap(0x3b1, 0x10a);
+            this.harita = new Bitmap(945, 266);
             this.harita_grid_dose();
             this.pictureBox1.Image = this.harita;
             onceki_harita?.Dispose();
@@ -741,27 +741,19 @@ namespace Melvezo.Forms
         /// </summary>
         private byte enj_sureye_gore_haritadan_carpan_ver(int enj_suresi)
         {
-            int num = 0;
-            int num2 = 0;
-            int num3 = 0;
-            int num4 = 0;
-            int num5 = 0;
-            int num6 = 0;
-            int num7 = 0;
             for (int i = 0; i < 15; i++)
             {
                 // A zero-width segment (step 0) never matches, so the division below never divides
                 // by zero.
                 if ((enj_suresi < this.enjeksiyon_sureleri[i + 1]) && (enj_suresi >= this.enjeksiyon_sureleri[i]))
                 {
-                    num = this.enjeksiyon_sureleri[i];
-                    num2 = this.enjeksiyon_sureleri[i + 1];
-                    num4 = this.carpanlar[i];
-                    num3 = this.carpanlar[i + 1];
-                    num5 = num2 - enj_suresi;
-                    num6 = enj_suresi - num;
-                    num7 = ((num5 * num4) + (num6 * num3)) / (num2 - num);
-                    return (byte) num7;
+                    int alt_sure = this.enjeksiyon_sureleri[i];
+                    int ust_sure = this.enjeksiyon_sureleri[i + 1];
+                    int alt_carpan = this.carpanlar[i];
+                    int ust_carpan = this.carpanlar[i + 1];
+                    int ust_sureye_uzaklik = ust_sure - enj_suresi;
+                    int alt_sureye_uzaklik = enj_suresi - alt_sure;
+                    return (byte) (((ust_sureye_uzaklik * alt_carpan) + (alt_sureye_uzaklik * ust_carpan)) / (ust_sure - alt_sure));
                 }
             }
             return this.carpanlar[15];
@@ -774,25 +766,25 @@ namespace Melvezo.Forms
         /// </summary>
         private bool Haritayi_ecuya_yaz()
         {
-            byte num = 0;
-            uint num2 = 0;
+            byte alinan_veri = 0;
+            uint hesaplanan_crc = 0;
             byte[] buffer = new byte[350];
-            for (int i = 0; i < 0x13d; i++)
+            for (int i = 0; i < 317; i++)
             {
                 // Entry i is the interpolated multiplier at injection time i (in tenths), scaled
                 // by 1.28. A multiplier of 100 (1.00) goes out as 128, and 140 goes out as 179.
                 buffer[i] = (byte) (this.enj_sureye_gore_haritadan_carpan_ver(i) * 1.28);
             }
-            for (int i = 0; i < 0x10; i++)
+            for (int i = 0; i < 16; i++)
             {
                 // Bytes 317..332 hold the 16 raw points unscaled. Together with the start and step
                 // bytes, they follow the same order Cizgi_Haritayi_ecudan_al reads back.
-                buffer[0x13d + i] = this.carpanlar[i];
+                buffer[317 + i] = this.carpanlar[i];
             }
             // Byte 333 is breakpoint 1 and byte 334 the step. The decimal-to-byte conversion
             // throws if an up-down value is above 255. This happens before the try block.
-            buffer[0x14d] = (byte) this.numericUpDown1.Value;
-            buffer[0x14e] = (byte) this.numericUpDown2.Value;
+            buffer[333] = (byte) this.numericUpDown1.Value;
+            buffer[334] = (byte) this.numericUpDown2.Value;
             try
             {
                 if (this.veri_iletisim.port_ac())
@@ -800,30 +792,29 @@ namespace Melvezo.Forms
                     this.veri_iletisim.veri_Gonder(0xbf);
                     this.veri_iletisim.veri_Gonder(0x83);
                     this.ms_bekle(5);
-                    // 0x14f = 335 bytes, so buffer[0..334] is sent. Bytes past index 334 never go
-                    // out.
-                    for (int i = 0; i < 0x14f; i++)
+                    // Only buffer[0..334] is sent; bytes past index 334 never go out.
+                    for (int i = 0; i < 335; i++)
                     {
                         this.veri_iletisim.veri_Gonder(buffer[i]);
                         // The sum of 335 bytes is at most 335 * 255 = 85,425. That is 17 bits, so
                         // the three bytes below carry it whole.
-                        num2 += buffer[i];
+                        hesaplanan_crc += buffer[i];
                         this.ms_bekle(1);
                         // Adds a longer ms_bekle pause after byte 0 and after every 43rd byte
                         // after it (43, 86, ...).
-                        if ((i % 0x2b) == 0)
+                        if ((i % 43) == 0)
                         {
                             this.ms_bekle(9);
                         }
                     }
                     // The sum goes out high byte first: bits 16-23, then 8-15, then 0-7.
-                    this.veri_iletisim.veri_Gonder((byte) (num2 >> 0x10));
+                    this.veri_iletisim.veri_Gonder((byte) (hesaplanan_crc >> 16));
                     this.ms_bekle(1);
-                    this.veri_iletisim.veri_Gonder((byte) (num2 >> 8));
+                    this.veri_iletisim.veri_Gonder((byte) (hesaplanan_crc >> 8));
                     this.ms_bekle(1);
-                    this.veri_iletisim.veri_Gonder((byte) num2);
-                    this.veri_iletisim.veri_Al(ref num);
-                    if (num == 0xa5)
+                    this.veri_iletisim.veri_Gonder((byte) hesaplanan_crc);
+                    this.veri_iletisim.veri_Al(ref alinan_veri);
+                    if (alinan_veri == 0xa5)
                     {
                         return true;
                     }
@@ -845,9 +836,9 @@ namespace Melvezo.Forms
         /// </summary>
         private bool Cizgi_Haritayi_ecudan_al()
         {
-            byte num = 0;
-            ushort num2 = 0;
-            byte[] buffer = new byte[0x19];
+            byte alinan_veri = 0;
+            ushort hesaplanan_crc = 0;
+            byte[] buffer = new byte[25];
             try
             {
                 if (this.veri_iletisim.port_ac())
@@ -857,29 +848,29 @@ namespace Melvezo.Forms
                     this.ms_bekle(2);
                     for (int i = 0; i < 20; i++)
                     {
-                        this.veri_iletisim.veri_Al(ref num);
-                        buffer[i] = num;
+                        this.veri_iletisim.veri_Al(ref alinan_veri);
+                        buffer[i] = alinan_veri;
                         // Only the 18 data bytes are summed. Their maximum of 18 * 255 = 4,590
                         // fits in the ushort.
-                        if (i < 0x12)
+                        if (i < 18)
                         {
-                            num2 += num;
+                            hesaplanan_crc += alinan_veri;
                         }
                     }
-                    if ((num2 >> 8) == buffer[0x12])
+                    if ((hesaplanan_crc >> 8) == buffer[18])
                     {
-                        if ((num2 & 0xff) == buffer[0x13])
+                        if ((hesaplanan_crc & 0xff) == buffer[19])
                         {
                             // The points are copied before the up-downs are set. If a received
                             // value falls outside an up-down's Minimum/Maximum, setting it throws.
                             // The catch then returns false while carpanlar already holds the new
                             // points.
-                            for (int i = 0; i < 0x10; i++)
+                            for (int i = 0; i < 16; i++)
                             {
                                 this.carpanlar[i] = buffer[i];
                             }
-                            this.numericUpDown1.Value = buffer[0x10];
-                            this.numericUpDown2.Value = buffer[0x11];
+                            this.numericUpDown1.Value = buffer[16];
+                            this.numericUpDown2.Value = buffer[17];
                             return true;
                         }
                     }
@@ -896,7 +887,7 @@ namespace Melvezo.Forms
 
         private void Enjeksiyon_haritasi_Load(object sender, EventArgs e)
         {
-            this.Text = Language_pack.secilen_dile_gore_string_ver(0x5f);
+            this.Text = Language_pack.secilen_dile_gore_string_ver(95);
             // Created whether or not a unit is connected, because the write and FormClosing use it.
             this.veri_iletisim = new iletisim();
             if (ECU_INTERFACE.Program.ECU_bagli_mi && !this.Cizgi_Haritayi_ecudan_al())
@@ -986,7 +977,7 @@ namespace Melvezo.Forms
         {
             if (MessageBox.Show(Language_pack.secilen_dile_gore_string_ver(104), Language_pack.secilen_dile_gore_string_ver(103), MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                for (int i = 0; i < 0x10; i++)
+                for (int i = 0; i < 16; i++)
                 {
                     this.carpanlar[i] = 100;
                 }
